@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace CleanupAssistant20.Controls
+{
+    public class RenameFilesControl : UserControl
+    {
+        public RenameFilesControl()
+        {
+        }
+    }
+}
