@@ -43,6 +43,10 @@ namespace CleanupAssistantClasses.Cleaner
                 this.Groups.Clear();
                 foreach (XmlElement groupNode in root.SelectNodes("group"))
                 {
+                    if (this.Cancelled)
+                    {
+                        break;
+                    }
                     CleanerGroup group = new CleanerGroup();
                     group.GroupID = groupNode.GetAttribute("id");
                     group.Name = groupNode.GetAttribute("name");
@@ -122,6 +126,7 @@ namespace CleanupAssistantClasses.Cleaner
         public double Delete(string DelMode)
         {
             this.IsBusy = true;
+            this.Cancelled = false;
             this.Progress = 0;
             List<FileInfo> files = new List<FileInfo>();
             foreach (CleanerGroup group in this.Groups)

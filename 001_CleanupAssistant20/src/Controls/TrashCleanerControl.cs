@@ -58,6 +58,10 @@ namespace CleanupAssistant20.Controls
 
 		private void CancelButton_Click(object sender, System.EventArgs e)
 		{
+			if (this.cleaner != null)
+			{
+				this.cleaner.Cancelled = true;
+			}
 		}
 
 		private void WipeStartButton_Click(object sender, System.EventArgs e)
@@ -251,7 +255,7 @@ namespace CleanupAssistant20.Controls
                 TreeNode root = this.TrashTree.Nodes[0];
                 try
                 {
-                    if (root.Nodes[0].Tag.ToString() == "recycler")
+                    if (root.Nodes[0].Tag.ToString() == "recycler" && root.Nodes[0].Checked)
                     {
                         this.TotalDeleteSize += cleaner.EmptyRecycleBinSize();
                     }
