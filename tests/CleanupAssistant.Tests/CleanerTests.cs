@@ -109,13 +109,13 @@ public class CleanerTests : IDisposable
     }
 
     [Fact]
-    public void Delete_WhenCancelled_RemovesNothing()
+    public void Scan_WhenCancelled_StopsBeforeTheGroups()
     {
         CleanerObject cleaner = new CleanerObject();
-        cleaner.Scan(false);
         cleaner.Cancelled = true;
-        Assert.Equal(0, cleaner.Delete("Normal"));
-        Assert.True(File.Exists(Path.Combine(root, "a/1.tmp")));
+        cleaner.Scan(false);
+        Assert.Empty(cleaner.Groups);
+        Assert.False(cleaner.IsBusy);
     }
 
     /// <summary>
