@@ -1,6 +1,6 @@
 // Stand-in for VIBlend.WinForms.Controls.vPanel (VIBlend control suite): a panel with a Content panel
 // filling it inside a one-pixel border. A control added to the vPanel itself and docked to fill
-// covers it, as MainForm2010 does with ActionPanel. The theme colours the border and the Content.
+// covers it, as MainForm2010 does with ActionPanel. The theme colours the panel and the Content.
 using System.Drawing;
 using System.Windows.Forms;
 using VIBlend.Utilities;
@@ -30,7 +30,7 @@ namespace VIBlend.WinForms.Controls
             set
             {
                 this.theme = value;
-                this.BackColor = ControlPaint.Dark(ThemeTable.Face(value));
+                this.BackColor = ThemeTable.Back(value);
                 this.Content.BackColor = ThemeTable.Back(value);
             }
         }
