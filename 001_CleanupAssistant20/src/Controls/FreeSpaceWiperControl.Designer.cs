@@ -1,0 +1,204 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using VIBlend.WinForms.Controls;
+
+namespace CleanupAssistant20.Controls
+{
+    partial class FreeSpaceWiperControl
+    {
+        private IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel1 = new TableLayoutPanel();
+            this.panel1 = new Panel();
+            this.label1 = new Label();
+            this.groupBox1 = new GroupBox();
+            this.DescriptionLabel = new Label();
+            this.DriveLabel = new Label();
+            this.panel2 = new Panel();
+            this.SelectDriveButton = new vButton();
+            this.WipeButton = new vButton();
+            this.UpdatePanel = new Panel();
+            this.UpdateLabel = new Label();
+            this.vProgressBar1 = new vProgressBar();
+            this.CancelButton = new vButton();
+            this.backgroundWorker1 = new BackgroundWorker();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.UpdatePanel.SuspendLayout();
+            this.SuspendLayout();
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.groupBox1, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.panel2, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.UpdatePanel, 0, 3);
+            this.tableLayoutPanel1.Dock = DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new Point(0, 0);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 4;
+            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 50F));
+            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 45F));
+            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 75F));
+            this.tableLayoutPanel1.Size = new Size(655, 520);
+            this.tableLayoutPanel1.TabIndex = 0;
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Dock = DockStyle.Fill;
+            this.panel1.Location = new Point(3, 3);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(649, 44);
+            this.panel1.TabIndex = 0;
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label1.ForeColor = Color.DodgerBlue;
+            this.label1.Location = new Point(23, 11);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(125, 21);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Wipe free space";
+            this.groupBox1.Controls.Add(this.DriveLabel);
+            this.groupBox1.Controls.Add(this.DescriptionLabel);
+            this.groupBox1.Dock = DockStyle.Fill;
+            this.groupBox1.Location = new Point(3, 53);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new Size(649, 344);
+            this.groupBox1.TabIndex = 1;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Drive";
+            this.DescriptionLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.DescriptionLabel.Location = new Point(17, 25);
+            this.DescriptionLabel.Name = "DescriptionLabel";
+            this.DescriptionLabel.Size = new Size(615, 45);
+            this.DescriptionLabel.TabIndex = 0;
+            this.DescriptionLabel.Text = "The free space on the selected drive is filled with random data and then released, so files deleted earlier cannot be recovered. The files on the drive are not touched.";
+            this.DriveLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.DriveLabel.Location = new Point(17, 80);
+            this.DriveLabel.Name = "DriveLabel";
+            this.DriveLabel.Size = new Size(615, 23);
+            this.DriveLabel.TabIndex = 1;
+            this.DriveLabel.Text = "No drive selected.";
+            this.panel2.Controls.Add(this.WipeButton);
+            this.panel2.Controls.Add(this.SelectDriveButton);
+            this.panel2.Dock = DockStyle.Fill;
+            this.panel2.Location = new Point(3, 403);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new Size(649, 39);
+            this.panel2.TabIndex = 2;
+            this.SelectDriveButton.BackColor = Color.Transparent;
+            this.SelectDriveButton.BorderStyle = VIBlend.WinForms.Controls.ButtonBorderStyle.None;
+            this.SelectDriveButton.HighlightTextColor = Color.Black;
+            this.SelectDriveButton.Location = new Point(3, 5);
+            this.SelectDriveButton.Name = "SelectDriveButton";
+            this.SelectDriveButton.PressedTextColor = Color.Black;
+            this.SelectDriveButton.RoundedCornersMask = ((byte)(15));
+            this.SelectDriveButton.Size = new Size(100, 30);
+            this.SelectDriveButton.StyleKey = "Button";
+            this.SelectDriveButton.TabIndex = 0;
+            this.SelectDriveButton.Text = "Select drive";
+            this.SelectDriveButton.UseThemeTextColor = true;
+            this.SelectDriveButton.UseVisualStyleBackColor = false;
+            this.SelectDriveButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.BLACK;
+            this.SelectDriveButton.Click += new System.EventHandler(this.SelectDriveButton_Click);
+            this.WipeButton.BackColor = Color.Transparent;
+            this.WipeButton.BorderStyle = VIBlend.WinForms.Controls.ButtonBorderStyle.None;
+            this.WipeButton.Enabled = false;
+            this.WipeButton.HighlightTextColor = Color.Black;
+            this.WipeButton.Location = new Point(109, 5);
+            this.WipeButton.Name = "WipeButton";
+            this.WipeButton.PressedTextColor = Color.Black;
+            this.WipeButton.RoundedCornersMask = ((byte)(15));
+            this.WipeButton.Size = new Size(100, 30);
+            this.WipeButton.StyleKey = "Button";
+            this.WipeButton.TabIndex = 1;
+            this.WipeButton.Text = "Wipe free space";
+            this.WipeButton.UseThemeTextColor = true;
+            this.WipeButton.UseVisualStyleBackColor = false;
+            this.WipeButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.ORANGE;
+            this.WipeButton.Click += new System.EventHandler(this.WipeButton_Click);
+            this.UpdatePanel.Controls.Add(this.vProgressBar1);
+            this.UpdatePanel.Controls.Add(this.CancelButton);
+            this.UpdatePanel.Controls.Add(this.UpdateLabel);
+            this.UpdatePanel.Dock = DockStyle.Fill;
+            this.UpdatePanel.Location = new Point(3, 448);
+            this.UpdatePanel.Name = "UpdatePanel";
+            this.UpdatePanel.Size = new Size(649, 69);
+            this.UpdatePanel.TabIndex = 3;
+            this.UpdatePanel.Visible = false;
+            this.UpdateLabel.Location = new Point(3, 8);
+            this.UpdateLabel.Name = "UpdateLabel";
+            this.UpdateLabel.Size = new Size(643, 23);
+            this.UpdateLabel.TabIndex = 0;
+            this.vProgressBar1.BackColor = Color.Transparent;
+            this.vProgressBar1.Location = new Point(3, 34);
+            this.vProgressBar1.Maximum = 100;
+            this.vProgressBar1.Minimum = 0;
+            this.vProgressBar1.Name = "vProgressBar1";
+            this.vProgressBar1.RoundedCornersMask = ((byte)(15));
+            this.vProgressBar1.RoundedCornersRadius = 3;
+            this.vProgressBar1.Size = new Size(568, 30);
+            this.vProgressBar1.TabIndex = 1;
+            this.vProgressBar1.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.BLACK;
+            this.CancelButton.BackColor = Color.Transparent;
+            this.CancelButton.BorderStyle = VIBlend.WinForms.Controls.ButtonBorderStyle.None;
+            this.CancelButton.HighlightTextColor = Color.Black;
+            this.CancelButton.Location = new Point(577, 34);
+            this.CancelButton.Name = "CancelButton";
+            this.CancelButton.PressedTextColor = Color.Black;
+            this.CancelButton.RoundedCornersMask = ((byte)(15));
+            this.CancelButton.Size = new Size(69, 30);
+            this.CancelButton.StyleKey = "Button";
+            this.CancelButton.TabIndex = 2;
+            this.CancelButton.Text = "Cancel";
+            this.CancelButton.UseThemeTextColor = true;
+            this.CancelButton.UseVisualStyleBackColor = false;
+            this.CancelButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.BLACK;
+            this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
+            this.backgroundWorker1.WorkerReportsProgress = true;
+            this.backgroundWorker1.WorkerSupportsCancellation = true;
+            this.backgroundWorker1.DoWork += new DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.ProgressChanged += new ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
+            this.backgroundWorker1.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Name = "FreeSpaceWiperControl";
+            this.Size = new Size(655, 520);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.UpdatePanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private TableLayoutPanel tableLayoutPanel1;
+        private Panel panel1;
+        private Label label1;
+        private GroupBox groupBox1;
+        private Label DescriptionLabel;
+        private Label DriveLabel;
+        private Panel panel2;
+        private vButton SelectDriveButton;
+        private vButton WipeButton;
+        private Panel UpdatePanel;
+        private Label UpdateLabel;
+        private vProgressBar vProgressBar1;
+        private vButton CancelButton;
+        private BackgroundWorker backgroundWorker1;
+    }
+}
