@@ -738,6 +738,8 @@ namespace CleanupAssistant20.Controls
 				// sees only "Initialising ...".
 				if (this.dff.Files.Count > 0)
 				{
+					// Busy from now on, so the first tick can't find the scan over before it started.
+					this.dff.IsBusy = true;
 					this.timerProgress.Enabled = true;
 					// The scan runs on a thread-pool thread. The control never touches it directly
 					// and only polls dff from timerProgress on the UI thread.
@@ -855,6 +857,7 @@ namespace CleanupAssistant20.Controls
 			{
 				this.UitlegLabel2.Text = "Deleting files ...";
 				this.vProgressBar2.Value = 0;
+				this.dff.IsBusy = true;
 				this.timerProgressDelete.Enabled = true;
 				DuplicateDeleteDelegate Dele = new DuplicateDeleteDelegate(this.dff.DeleteDuplicates);
 				Dele.BeginInvoke(null, Dele);
@@ -869,6 +872,7 @@ namespace CleanupAssistant20.Controls
 			{
 				this.UitlegLabel2.Text = "Moving files ... ";
 				this.vProgressBar2.Value = 0;
+				this.dff.IsBusy = true;
 				this.timerProgressMove.Enabled = true;
 				DuplicateMoveDelegate Dele = new DuplicateMoveDelegate(this.dff.MoveDuplicates);
 				// The chosen folder is passed to the worker as its only argument.
