@@ -15,7 +15,6 @@ namespace VIBlend.WinForms.Controls
             this.Content = new vPanel();
             this.Content.Dock = DockStyle.Fill;
             this.Content.Content.AutoScroll = true;
-            this.Content.Content.VerticalScroll.SmallChange = 58;
             this.Controls.Add(this.Content);
         }
 
