@@ -122,10 +122,10 @@ namespace CleanupAssistant20.Controls
             if (captchaDialog.OK)
             {
                 List<string> stringList = new List<string>();
-                foreach (ListViewItem listViewItem in this.ShredItemsList.Items)
+                foreach (ListViewItem listViewItem in this.ShredItemsList.CheckedItems)
                     stringList.Add(listViewItem.Text);
                 this.vProgressBar1.Minimum = 0;
-                this.vProgressBar1.Maximum = stringList.Count;
+                this.vProgressBar1.Maximum = stringList.Count * 2;
                 this.vProgressBar1.Value = 0;
                 this.backgroundWorker1.RunWorkerAsync((object)stringList);
             }

@@ -406,6 +406,7 @@ namespace CleanupAssistant20.Controls
                 else
                 {
                     // Herstel de layout.
+                    this.TimerProgress.Enabled = false;
                     this.toolStripProgressBar1.Value = 0;
                     this.StatusLabel.Text = "";
                     this.toolStripStopButton.Enabled = false;

@@ -194,12 +194,7 @@ namespace CleanupAssistant20.Controls
                 tempfile += "recSize.txt";
                 // The helper is looked up in the current directory, which can differ from the
                 // executable's folder.
-                string exelocation = Directory.GetCurrentDirectory();
-                if (exelocation.EndsWith("\\") == false)
-                {
-                    exelocation += "\\";
-                }
-                exelocation += "RecyclerInteraction.exe";
+                string exelocation = Path.Combine(Directory.GetCurrentDirectory(), "RecyclerInteraction.exe");
                 ProcessStartInfo startinfo = new ProcessStartInfo();
                 startinfo.FileName = exelocation;
                 startinfo.Arguments = "1 \"" + tempfile + "\"";

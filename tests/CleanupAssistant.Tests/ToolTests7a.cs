@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CleanupAssistant20.Controls;
+using CleanupAssistant20.Forms;
+using CleanupAssistant20.Properties;
+using Microsoft.Win32;
+using Super2d3dGraphLibrary;
+using VIBlend.WinForms.Controls;
+using Xunit;
+
+namespace CleanupAssistant.Tests
+{
+    /// <summary>
+    /// Trash cleaner, shredder, drive, folder and software usage, driven through their handlers.
+    /// Each test works in its own temp folder, which also stands for %APPDATA% and the trash.
+    /// </summary>
+    public class ToolTests7a : IDisposable
+    {
+        readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tools7a" + Guid.NewGuid().ToString("N"))).FullName;
+        readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        readonly string oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+
+        public ToolTests7a()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
+            Directory.Delete(root, true);
+        }
+
+        string Write(string name, int size)
+        {
+            string path = Path.Combine(root, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllBytes(path, new byte[size]);
+            return path;
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers the first visible form of the named type.
+        /// </summary>
+        static T Answering<T>(Func<T> action, string formType, Action<Form> answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
+                if (form != null)
+                {
+                    timer.Stop();
+                    answer(form);
+                }
+            };
+            timer.Start();
+            try
+            {
+                return action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Waits for the count to end and the chart of the folder to be drawn. The timer that polls
+        /// the count must stop then.
+        /// </summary>
+        static Super2d3dGraph Chart(Control control, string title)
+        {
+            Super2d3dGraph graph = Ui.Get<Super2d3dGraph>(control, "oGraph");
+            Ui.WaitFor(() => graph.Title == title && !Ui.Get<Timer>(control, "TimerProgress").Enabled);
+            return graph;
+        }
+
+        static void ClickItem(Control control, string legend)
+        {
+            Ui.Call(control, "oGraph_ValueClick", null, 1, Array.IndexOf(Ui.Get<Super2d3dGraph>(control, "oGraph").ItemsLegend, legend) + 1);
+        }
+
+        /// <summary>
+        /// With the recycle bin left out of the scan, its size comes from RecyclerInteraction.exe,
+        /// started from the current folder as when the program runs from its output folder.
+        /// </summary>
+        [Fact]
+        public void TrashCleanerScansAndRemovesCheckedItemsAndTheRecycleBin()
+        {
+            Directory.CreateDirectory(Path.Combine(root, "CleanupAssistant"));
+            File.WriteAllText(Path.Combine(root, "CleanupAssistant", "CleanerDefinitions.xml"), "<definitions version='1'><group id='g' name='Temp'>"
+                + "<item id='a' name='A' checked='true'><location folder='%XDG_CONFIG_HOME%/a' mask='*' subfolders='true'/></item>"
+                + "<item id='b' name='B' checked='true'><location folder='%XDG_CONFIG_HOME%/b' mask='*' subfolders='false'/></item></group></definitions>");
+            Write("a/1", 10);
+            Write("a/s/2", 20);
+            string kept = Write("b/3", 5);
+            Write("Trash/files/old", 50);
+            string cwd = Directory.GetCurrentDirectory();
+            try
+            {
+                using (CleanerSettingsForm settings = new CleanerSettingsForm())
+                {
+                    Ui.Get<CheckBox>(settings, "checkBoxEmptyRecycler").Checked = false;
+                    Ui.Get<RadioButton>(settings, "radioButtonSecure").Checked = true;
+                    Ui.Click(settings, "buttonOK_Click");
+                }
+                Settings.Default.Reload();
+                Assert.False(Settings.Default.EmptyRecycler);
+                Assert.Equal("Secure", Settings.Default.TCDelMode);
+
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+                using (TrashCleanerControl control = new TrashCleanerControl())
+                {
+                    TreeView tree = Ui.Get<TreeView>(control, "TrashTree");
+                    Ui.Click(control, "WipeStartButton_Click");
+                    Ui.WaitFor(() => tree.Nodes.Count > 0);
+                    TreeNode top = tree.Nodes[0];
+                    Assert.Equal("Total Trash size: 85 bytes", top.Text);
+                    Assert.Equal(new[] { "Recycle bin (50 bytes)", "Temp (35 bytes)" }, top.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "A (30 bytes)", "B (5 bytes)" }, top.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+                    top.Nodes[1].Nodes[1].Checked = false;
+                    List<string> said = Ui.Answer(() =>
+                    {
+                        Ui.Click(control, "RemoveButton_Click");
+                        Ui.WaitFor(() => tree.Nodes.Count == 0 && Application.OpenForms.Cast<Form>().All(f => f.GetType().Name != "MessageBoxForm"));
+                    });
+                    Assert.Equal(new[] { "30 bytes have been deleted." }, said);
+                }
+                Assert.Equal(new[] { kept, Path.Combine(root, "CleanupAssistant", "CleanerDefinitions.xml") }.OrderBy(p => p),
+                    Directory.GetFiles(root, "*", SearchOption.AllDirectories).Where(p => !p.EndsWith(".config")).OrderBy(p => p));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+                File.Delete(Path.GetTempPath() + "\\recSize.txt");
+                Settings.Default.EmptyRecycler = true;
+                Settings.Default.TCDelMode = "Normal";
+                Settings.Default.Save();
+            }
+        }
+
+        /// <summary>
+        /// Only checked items are shredded: files first, then the emptied folders. The progress
+        /// stays within the bar's range over both passes.
+        /// </summary>
+        [Fact]
+        public void ShredderShredsTheCheckedItemsOnceTheCodeIsTyped()
+        {
+            Write("d/sub/a", 100);
+            string kept = Write("keep", 10);
+            using (FileShredderControl control = new FileShredderControl())
+            {
+                ListView list = Ui.Get<ListView>(control, "ShredItemsList");
+                Ui.Call(control, "AddFolderRecursive", Path.Combine(root, "d"));
+                list.Items.Add(new ListViewItem(kept));
+                vProgressBar bar = Ui.Get<vProgressBar>(control, "vProgressBar1");
+                List<int> progress = new List<int>();
+                Ui.Get<System.ComponentModel.BackgroundWorker>(control, "backgroundWorker1").ProgressChanged += (s, e) => progress.Add(e.ProgressPercentage);
+                Answering(() =>
+                {
+                    Ui.Click(control, "ShredStartButton_Click");
+                    return 0;
+                }, "CaptchaDialog", dialog =>
+                {
+                    Ui.Get<TextBox>(dialog, "textBoxCode").Text = Ui.Get<string>(dialog, "code");
+                    Ui.Click(dialog, "buttonOK_Click");
+                });
+                Ui.WaitFor(() => list.Items.Count == 0);
+                Assert.Equal(new[] { 1, 5, 6 }, progress);
+                Assert.Equal(6, bar.Maximum);
+            }
+            Assert.Equal(new[] { kept }, Directory.GetFileSystemEntries(root));
+        }
+
+        /// <summary>
+        /// The levels of the breadcrumb, as the folders their links open.
+        /// </summary>
+        static LinkLabel[] Levels(Control control)
+        {
+            return Ui.Get<BreadCrumbControl>(control, "breadCrumbControl1").Controls[0].Controls.OfType<LinkLabel>().ToArray();
+        }
+
+        /// <summary>
+        /// A free user picks a drive and stops its count, charts a folder with the free space, goes
+        /// one level down, and is shown the upgrade form at the next level. The chart of the level
+        /// below needs MONO_IOMAP for its backslash path, so only the way there is checked.
+        /// </summary>
+        [Fact]
+        public void DriveUsageGoesOneLevelDownThenShowsTheUpgradeForm()
+        {
+            Write("big/inner/f", 3000);
+            Write("small/g", 1000);
+            using (FolderUsageControl control = Answering(() => new FolderUsageControl(false, true), "DriveBrowserDialog", dialog =>
+            {
+                ListView drives = Ui.Get<ListView>(dialog, "DrivesList");
+                drives.Items.Cast<ListViewItem>().First(i => (string)i.Tag == "/").Selected = true;
+                Ui.Click(dialog, "OKButton_Click");
+            }))
+            {
+                Assert.False(Ui.Get<Button>(control, "SelFolderButton").Visible);
+                Ui.Click(control, "toolStripStopButton_Click");
+                Ui.WaitFor(() => Ui.Get<ToolStripLabel>(control, "StatusLabel").Text == "Operation cancelled by user.");
+                Assert.NotEqual("/", Ui.Get<Super2d3dGraph>(control, "oGraph").Title);
+                Assert.False(Ui.Get<Timer>(control, "TimerProgress").Enabled);
+
+                typeof(FolderUsageControl).GetField("SelectedFolder", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, root);
+                Ui.Click(control, "RefreshButton_Click");
+                Assert.Equal(new[] { "big", "small", "Files in folder", "Free space" }, Chart(control, root).ItemsLegend);
+
+                ClickItem(control, "big");
+                Assert.Equal(root + "\\big", Levels(control).Last().Tag);
+                Form upgrade = null;
+                Answering(() =>
+                {
+                    Ui.Call(control, "oGraph_ValueClick", null, 1, 1);
+                    return 0;
+                }, "UpgradeForm", form =>
+                {
+                    upgrade = form;
+                    Ui.Click(form, "buttonOK_Click");
+                });
+                Assert.Contains("1 level deep", Ui.Get<Label>(upgrade, "labelLine1").Text);
+            }
+        }
+
+        /// <summary>
+        /// Folder mode charts the picked folder; a breadcrumb level charts its folder again.
+        /// </summary>
+        [Fact]
+        public void FolderUsageChartsThePickedFolderAndFollowsTheBreadcrumb()
+        {
+            Write("big/inner/f", 3000);
+            Write("small/g", 1000);
+            using (FolderUsageControl control = Answering(() => new FolderUsageControl(), "DialogForm", form =>
+            {
+                ((FolderBrowserDialog)form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = root;
+                form.DialogResult = DialogResult.OK;
+            }))
+            {
+                Assert.Equal(new[] { "big", "small", "Files in folder" }, Chart(control, root).ItemsLegend);
+                ClickItem(control, "big");
+                Directory.Delete(Path.Combine(root, "small"), true);
+                Ui.Call(Ui.Get<BreadCrumbControl>(control, "breadCrumbControl1"), "Level_LinkClicked", Levels(control).Single(l => (string)l.Tag == root), null);
+                Assert.Equal(new[] { "big", "Files in folder" }, Chart(control, root).ItemsLegend);
+            }
+        }
+
+        /// <summary>
+        /// A bar click runs the entry's uninstall command once Yes is answered.
+        /// </summary>
+        [Fact]
+        public void SoftwareUsageBarClickUninstallsTheEntry()
+        {
+            string key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\tools7a" + Guid.NewGuid().ToString("N");
+            string name = "Test app " + Guid.NewGuid().ToString("N");
+            string marker = Write("installed", 1);
+            using (RegistryKey entry = Registry.LocalMachine.CreateSubKey(key))
+            {
+                entry.SetValue("DisplayName", name);
+                entry.SetValue("EstimatedSize", int.MaxValue, RegistryValueKind.DWord);
+                entry.SetValue("UninstallString", "/bin/rm " + marker);
+            }
+            try
+            {
+                using (ProgramsUsageControl control = new ProgramsUsageControl())
+                {
+                    Assert.Contains(name, Ui.Get<Super2d3dGraph>(control, "oGraph").ItemsLegend);
+                    Assert.Equal(new[] { "Do you want to remove this program ?" }, Ui.Answer(() => ClickItem(control, name), DialogResult.No));
+                    Assert.True(File.Exists(marker));
+                    Ui.Answer(() => ClickItem(control, name), DialogResult.Yes);
+                    Assert.False(File.Exists(marker));
+                }
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(key);
+            }
+        }
+    }
+}
