@@ -24,8 +24,13 @@ namespace CleanupAssistant.Tests
         readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         readonly string oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
+        /// <summary>
+        /// Mono keeps the settings file's path from the first read of a setting, so one is read
+        /// before XDG_DATA_HOME points at the temp folder.
+        /// </summary>
         public ToolTests7a()
         {
+            Assert.NotNull(Settings.Default.TCDelMode);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
         }
