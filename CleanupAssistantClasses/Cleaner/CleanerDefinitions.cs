@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.IO;
-using System.Net;
 using System.Xml;
 
 namespace CleanupAssistantClasses.Cleaner
@@ -35,12 +34,7 @@ namespace CleanupAssistantClasses.Cleaner
         public void AppendFromInternet()
         {
             XmlDocument remote = new XmlDocument();
-            remote.XmlResolver = null;
-            using (WebClient client = new WebClient())
-            using (Stream stream = client.OpenRead(ConfigurationManager.AppSettings["DefinitionsUrl"]))
-            {
-                remote.Load(stream);
-            }
+            remote.Load(ConfigurationManager.AppSettings["DefinitionsUrl"]);
             XmlElement root = this.Document.DocumentElement;
             foreach (XmlElement remoteGroup in remote.DocumentElement.SelectNodes("group"))
             {

@@ -1,6 +1,4 @@
 using System.Configuration;
-using System.IO;
-using System.Net;
 using System.Xml;
 
 namespace CleanupAssistantClasses.Cleaner
@@ -16,12 +14,7 @@ namespace CleanupAssistantClasses.Cleaner
             get
             {
                 XmlDocument published = new XmlDocument();
-                published.XmlResolver = null;
-                using (WebClient client = new WebClient())
-                using (Stream stream = client.OpenRead(ConfigurationManager.AppSettings["DefinitionsVersionUrl"]))
-                {
-                    published.Load(stream);
-                }
+                published.Load(ConfigurationManager.AppSettings["DefinitionsVersionUrl"]);
                 return int.Parse(published.DocumentElement.InnerText.Trim()) > new CleanerDefinitions().Version;
             }
         }

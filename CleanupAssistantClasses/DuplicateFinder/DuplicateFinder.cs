@@ -242,39 +242,9 @@ namespace CleanupAssistantClasses.DuplicateFinder
             }
         }
 
-        private List<DuplicateFile> CheckedDuplicates()
-        {
-            List<DuplicateFile> list = new List<DuplicateFile>();
-            foreach (ListFile group in this.Files)
-            {
-                list.AddRange(group.Duplicates.FindAll(d => d.Checked));
-            }
-            return list;
-        }
-
         public void DeleteDuplicates()
         {
-            this.IsBusy = true;
-            this.Cancelled = false;
-            try
-            {
-                List<DuplicateFile> list = this.CheckedDuplicates();
-                for (int i = 0; i < list.Count && !this.Cancelled; i++)
-                {
-                    this.Progress = i * 100 / list.Count;
-                    this.Message = "Deleting " + list[i].FileName;
-                    try
-                    {
-                        File.Delete(list[i].FileName);
-                    }
-                    catch (IOException) { }
-                    catch (UnauthorizedAccessException) { }
-                }
-            }
-            finally
-            {
-                this.IsBusy = false;
-            }
+            this.ForEachCheckedDuplicate("Deleting ", File.Delete);
         }
 
         /// <summary>
@@ -283,24 +253,35 @@ namespace CleanupAssistantClasses.DuplicateFinder
         /// </summary>
         public void MoveDuplicates(string folder)
         {
+            this.ForEachCheckedDuplicate("Moving ", file =>
+            {
+                string target = Path.Combine(folder, Path.GetFileName(file));
+                for (int n = 1; File.Exists(target) || Directory.Exists(target); n++)
+                {
+                    target = Path.Combine(folder, Path.GetFileNameWithoutExtension(file) + " (" + n + ")" + Path.GetExtension(file));
+                }
+                File.Move(file, target);
+            });
+        }
+
+        private void ForEachCheckedDuplicate(string message, Action<string> action)
+        {
             this.IsBusy = true;
             this.Cancelled = false;
             try
             {
-                List<DuplicateFile> list = this.CheckedDuplicates();
+                List<DuplicateFile> list = new List<DuplicateFile>();
+                foreach (ListFile group in this.Files)
+                {
+                    list.AddRange(group.Duplicates.FindAll(d => d.Checked));
+                }
                 for (int i = 0; i < list.Count && !this.Cancelled; i++)
                 {
-                    string file = list[i].FileName;
                     this.Progress = i * 100 / list.Count;
-                    this.Message = "Moving " + file;
-                    string target = Path.Combine(folder, Path.GetFileName(file));
-                    for (int n = 1; File.Exists(target) || Directory.Exists(target); n++)
-                    {
-                        target = Path.Combine(folder, Path.GetFileNameWithoutExtension(file) + " (" + n + ")" + Path.GetExtension(file));
-                    }
+                    this.Message = message + list[i].FileName;
                     try
                     {
-                        File.Move(file, target);
+                        action(list[i].FileName);
                     }
                     catch (IOException) { }
                     catch (UnauthorizedAccessException) { }

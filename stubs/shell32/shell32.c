@@ -1,14 +1,13 @@
 /* Stand-in for Windows' Shell32.dll: only the two recycle-bin calls that RecyclerInteraction
  * makes. Built as libShell32.so, which Mono loads for [DllImport("Shell32.dll")].
  * It works over the freedesktop trash: $XDG_DATA_HOME/Trash, by default ~/.local/share/Trash,
- * with its files/ and info/ folders. The root path, window and flags are ignored. */
+ * with its files/ and info/ folders. The root path, window and flags are ignored, and only the
+ * size is filled in (the item count is never read). */
 #define _XOPEN_SOURCE 500
 #include <ftw.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
-#include <string.h>
-#include <dirent.h>
 #include <sys/stat.h>
 
 #pragma pack(push, 1)
@@ -49,23 +48,12 @@ static int remove_entry(const char *path, const struct stat *st, int flag, struc
 int SHQueryRecycleBin(const void *root, SHQUERYRBINFO *info)
 {
     char files[4096];
-    DIR *dir;
-    struct dirent *entry;
-    uint64_t items = 0;
     (void)root;
 
     trash_path(files, sizeof files, "files");
     total_size = 0;
     nftw(files, add_size, 16, FTW_PHYS);
-    dir = opendir(files);
-    if (dir) {
-        while ((entry = readdir(dir)) != NULL)
-            if (strcmp(entry->d_name, ".") && strcmp(entry->d_name, ".."))
-                items++;
-        closedir(dir);
-    }
     info->i64Size = total_size;
-    info->i64NumItems = items;
     return 0;
 }
 
