@@ -44,8 +44,8 @@ namespace CleanupAssistant20.Controls
         /// </summary>
         private void Organise()
         {
-            string music = this.textBoxMusicFolder.Text.Trim();
-            string destination = this.textBoxDestinationFolder.Text.Trim();
+            string music = this.textBoxMusicFolder.Text;
+            string destination = this.textBoxDestinationFolder.Text;
             if (music == "" || destination == "")
             {
                 MessageBox.Show("Choose a music folder and a destination folder.", "Manage music");
@@ -64,14 +64,8 @@ namespace CleanupAssistant20.Controls
             Application.DoEvents();
 
             this.listViewMoved.Items.Clear();
-            string[] paths = Directory.GetFiles(music);
-            Array.Sort(paths, StringComparer.OrdinalIgnoreCase);
-            foreach (string path in paths)
+            foreach (string path in TagMusicControl.MusicFiles(music))
             {
-                if (Array.IndexOf(TagMusicControl.MusicTypes, Path.GetExtension(path).ToLowerInvariant()) < 0)
-                {
-                    continue;
-                }
                 string artist = "";
                 string album = "";
                 try

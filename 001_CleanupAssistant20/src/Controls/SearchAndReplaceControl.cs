@@ -73,8 +73,7 @@ namespace CleanupAssistant20.Controls
             string find = this.textBoxFind.Text;
             foreach (string file in Directory.GetFiles(this.textBoxFolder.Text, this.textBoxMask.Text, SearchOption.AllDirectories))
             {
-                Encoding encoding;
-                string text = ReadText(file, out encoding);
+                string text = ReadText(file, out _);
                 int count = (text.Length - text.Replace(find, "").Length) / find.Length;
                 if (count > 0)
                 {

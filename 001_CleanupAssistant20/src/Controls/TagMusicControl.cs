@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CleanupAssistant20.Forms;
 
@@ -12,15 +13,22 @@ namespace CleanupAssistant20.Controls
     /// </summary>
     public partial class TagMusicControl : UserControl
     {
-        // The extensions of the music duplicate preset (MainForm2010.galleryButtonDupAudio_Click);
-        // ManageMusicControl uses them too.
-        internal static readonly string[] MusicTypes = { ".aac", ".aif", ".mid", ".mp3", ".mpa", ".ra", ".wav", ".wma" };
-
-        private string SelectedFolder = "";
+        // The extensions of the music duplicate preset (MainForm2010.galleryButtonDupAudio_Click).
+        private static readonly string[] MusicTypes = { ".aac", ".aif", ".mid", ".mp3", ".mpa", ".ra", ".wav", ".wma" };
 
         public TagMusicControl()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The music files directly in the folder, sorted by name. ManageMusicControl uses it too.
+        /// </summary>
+        internal static string[] MusicFiles(string folder)
+        {
+            string[] paths = Array.FindAll(Directory.GetFiles(folder), path => Array.IndexOf(MusicTypes, Path.GetExtension(path).ToLowerInvariant()) >= 0);
+            Array.Sort(paths, StringComparer.OrdinalIgnoreCase);
+            return paths;
         }
 
         private void SelFolderButton_Click(object sender, EventArgs e)
@@ -44,17 +52,10 @@ namespace CleanupAssistant20.Controls
             infoDialog.Refresh();
             Application.DoEvents();
 
-            this.SelectedFolder = folder;
             this.textBoxFolder.Text = folder;
             this.dataGridViewTags.Rows.Clear();
-            string[] paths = Directory.GetFiles(folder);
-            Array.Sort(paths, StringComparer.OrdinalIgnoreCase);
-            foreach (string path in paths)
+            foreach (string path in MusicFiles(folder))
             {
-                if (Array.IndexOf(MusicTypes, Path.GetExtension(path).ToLowerInvariant()) < 0)
-                {
-                    continue;
-                }
                 string[] values = { "", "", "", "", "" };
                 try
                 {
@@ -102,8 +103,7 @@ namespace CleanupAssistant20.Controls
                 {
                     values[i] = Convert.ToString(row.Cells[i + 1].Value).Trim();
                 }
-                string[] loaded = (string[])row.Tag;
-                if (string.Join("\n", values) == string.Join("\n", loaded))
+                if (values.SequenceEqual((string[])row.Tag))
                 {
                     continue;
                 }
@@ -123,7 +123,7 @@ namespace CleanupAssistant20.Controls
                 }
                 try
                 {
-                    using (TagLib.File file = TagLib.File.Create(Path.Combine(this.SelectedFolder, name)))
+                    using (TagLib.File file = TagLib.File.Create(Path.Combine(this.textBoxFolder.Text, name)))
                     {
                         file.Tag.Title = values[0] == "" ? null : values[0];
                         file.Tag.Performers = values[1] == "" ? new string[0] : new string[] { values[1] };
