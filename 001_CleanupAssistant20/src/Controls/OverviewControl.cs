@@ -14,9 +14,6 @@ namespace CleanupAssistant20.Controls
             InitializeComponent();
         }
 
-        /// <summary>
-        /// The address is the link's text and its LinkData.
-        /// </summary>
         public OverviewControl(string url)
         {
             InitializeComponent();
@@ -24,13 +21,11 @@ namespace CleanupAssistant20.Controls
             this.panelOverview.Visible = false;
             this.panelUpgrade.Visible = true;
             this.linkLabelUpgrade.Text = url;
-            this.linkLabelUpgrade.Links.Clear();
-            this.linkLabelUpgrade.Links.Add(0, url.Length, url);
         }
 
         private void linkLabelUpgrade_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start((string)e.Link.LinkData);
+            Process.Start(this.linkLabelUpgrade.Text);
         }
     }
 }

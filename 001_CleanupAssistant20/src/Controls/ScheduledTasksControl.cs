@@ -33,7 +33,6 @@ namespace CleanupAssistant20.Controls
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.FileName = "schtasks";
             startInfo.Arguments = "/query /fo CSV";
-            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
             startInfo.CreateNoWindow = true;
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;
