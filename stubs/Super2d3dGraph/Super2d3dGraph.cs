@@ -1,8 +1,8 @@
 // Stand-in for Super2d3dGraphLibrary.Super2d3dGraph (Super2d3dGraph chart control), a renderer.
-// RefreshChart draws the first series of Series under the Title: Style PIE as a flat pie whose
-// ItemsHighlight slices (non-empty entries) stand out, any other style as bars. ShowValues adds the
-// value captions, ShowLegend the ItemsLegend. A click on a slice or bar raises ValueClick with the
-// item counted from 1. The properties after the drawn ones are only kept.
+// RefreshChart draws the first series of Series under the Title: Style PIE as a flat pie, any other
+// style as bars. ShowValues adds the ValuesCaptions, ShowLegend the ItemsLegend. A click on a slice
+// or bar raises ValueClick with the item counted from 1. The callers show the chart only after
+// RefreshChart. The properties after the drawn ones are only kept.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,8 +19,6 @@ namespace Super2d3dGraphLibrary
             Color.SteelBlue, Color.Orange, Color.SeaGreen, Color.IndianRed, Color.MediumPurple, Color.Goldenrod,
             Color.Teal, Color.HotPink, Color.OliveDrab, Color.SlateGray, Color.Chocolate, Color.CornflowerBlue
         };
-
-        private bool refreshed;
 
         public delegate void ValueClickEventHandler(CustomGraphics g, int serie, int itemIndex);
 
@@ -47,20 +45,15 @@ namespace Super2d3dGraphLibrary
         public bool ShowValues { get; set; }
 
         /// <summary>
-        /// Entry 0 is a placeholder: the caption of item n (counted from 0) is entry n + 1. An item
-        /// without a caption shows its value in ValuesFormat.
+        /// Entry 0 is a placeholder: the caption of item n (counted from 0) is entry n + 1.
         /// </summary>
         public string[] ValuesCaptions { get; set; }
 
         public STYLECAPTIONLOCATION ValuesLocationStyle { get; set; }
 
-        public string ValuesFormat { get; set; }
-
         public Font ValuesFont { get; set; } = new Font("Verdana", 11F);
 
         public Color ValuesColor { get; set; } = Color.Black;
-
-        public string[] ItemsHighlight { get; set; }
 
         public string[] ItemsLegend { get; set; }
 
@@ -137,6 +130,7 @@ namespace Super2d3dGraphLibrary
         public string[] HotSpotTooltips { get; set; }
         public Image Image { get; set; }
         public Color[] ItemColors { get; set; }
+        public string[] ItemsHighlight { get; set; }
         public STYLEALIGNMENT LegendAlignment { get; set; }
         public string LegendText { get; set; }
         public string LicenseeIdentifier { get; set; }
@@ -181,6 +175,7 @@ namespace Super2d3dGraphLibrary
         public float Thickness { get; set; }
         public StringAlignment ValuesAlignment { get; set; }
         public Color ValuesBackColor { get; set; }
+        public string ValuesFormat { get; set; }
         public STYLECAPTION ValuesStyle { get; set; }
         public Color WallsBackColorPrincipal { get; set; }
         public Color WallsBackColorSecondary { get; set; }
@@ -241,7 +236,6 @@ namespace Super2d3dGraphLibrary
 
         public void RefreshChart()
         {
-            this.refreshed = true;
             this.Invalidate();
         }
 
@@ -255,13 +249,9 @@ namespace Super2d3dGraphLibrary
             return values;
         }
 
-        private string Caption(int index, double value)
+        private string Caption(int index)
         {
-            if (index + 1 < this.ValuesCaptions.Length && this.ValuesCaptions[index + 1] != "")
-            {
-                return this.ValuesCaptions[index + 1];
-            }
-            return value.ToString(this.ValuesFormat);
+            return this.ValuesCaptions[index + 1];
         }
 
         private bool CaptionsOutside
@@ -309,7 +299,7 @@ namespace Super2d3dGraphLibrary
                 Size room = Size.Empty;
                 for (int i = 0; i < values.Length && this.ShowValues && this.CaptionsOutside; i++)
                 {
-                    Size size = TextRenderer.MeasureText(this.Caption(i, values[i]), this.ValuesFont);
+                    Size size = TextRenderer.MeasureText(this.Caption(i), this.ValuesFont);
                     room = new Size(Math.Max(room.Width, size.Width), Math.Max(room.Height, size.Height));
                 }
                 float radius = Math.Max(Math.Min(plot.Width, plot.Height) / 4f, Math.Min(plot.Width / 2f - room.Width, plot.Height / 2f - room.Height) - 10);
@@ -321,15 +311,14 @@ namespace Super2d3dGraphLibrary
                     double middle = (start + sweep / 2) * Math.PI / 180;
                     float dx = (float)Math.Cos(middle);
                     float dy = (float)Math.Sin(middle);
-                    float offset = this.ItemsHighlight[i] != "" ? radius * 0.08f : 0;
                     GraphicsPath slice = new GraphicsPath();
                     if (sweep > 0 && radius > 0)
                     {
-                        slice.AddPie(centre.X - radius + dx * offset, centre.Y - radius + dy * offset, 2 * radius, 2 * radius, start, sweep);
+                        slice.AddPie(centre.X - radius, centre.Y - radius, 2 * radius, 2 * radius, start, sweep);
                     }
                     shapes.Add(slice);
-                    Size size = TextRenderer.MeasureText(this.Caption(i, values[i]), this.ValuesFont);
-                    float distance = (this.CaptionsOutside ? radius * 1.08f : radius * 0.6f) + offset;
+                    Size size = TextRenderer.MeasureText(this.Caption(i), this.ValuesFont);
+                    float distance = this.CaptionsOutside ? radius * 1.08f : radius * 0.6f;
                     PointF anchor = new PointF(centre.X + dx * distance, centre.Y + dy * distance);
                     float left = !this.CaptionsOutside ? anchor.X - size.Width / 2f : dx >= 0 ? anchor.X : anchor.X - size.Width;
                     captions.Add(new Rectangle((int)left, (int)(anchor.Y - size.Height / 2f), size.Width, size.Height));
@@ -346,7 +335,7 @@ namespace Super2d3dGraphLibrary
                     highest = Math.Max(highest, values[i]);
                     if (this.ShowValues && this.CaptionsOutside)
                     {
-                        reserve = Math.Max(reserve, this.CaptionSize(i, values[i], slot).Height);
+                        reserve = Math.Max(reserve, this.CaptionSize(i, slot).Height);
                     }
                 }
                 for (int i = 0; i < values.Length; i++)
@@ -357,7 +346,7 @@ namespace Super2d3dGraphLibrary
                     GraphicsPath shape = new GraphicsPath();
                     shape.AddRectangle(bar);
                     shapes.Add(shape);
-                    Size size = this.CaptionSize(i, values[i], slot);
+                    Size size = this.CaptionSize(i, slot);
                     float top = this.CaptionsOutside ? bar.Y - size.Height : bar.Y;
                     captions.Add(new Rectangle((int)(plot.X + i * slot), (int)top, (int)slot, size.Height));
                 }
@@ -365,18 +354,14 @@ namespace Super2d3dGraphLibrary
             return shapes;
         }
 
-        private Size CaptionSize(int index, double value, float width)
+        private Size CaptionSize(int index, float width)
         {
-            return TextRenderer.MeasureText(this.Caption(index, value), this.ValuesFont, new Size((int)width, int.MaxValue), TextFormatFlags.WordBreak);
+            return TextRenderer.MeasureText(this.Caption(index), this.ValuesFont, new Size((int)width, int.MaxValue), TextFormatFlags.WordBreak);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!this.refreshed)
-            {
-                return;
-            }
             Graphics g = e.Graphics;
             g.SmoothingMode = this.Quality;
             TextRenderer.DrawText(g, this.Title, this.TitleFont, this.TitleArea(), this.TitleColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
@@ -395,7 +380,7 @@ namespace Super2d3dGraphLibrary
                 shapes[i].Dispose();
                 if (this.ShowValues)
                 {
-                    TextRenderer.DrawText(g, this.Caption(i, values[i]), this.ValuesFont, captions[i], this.ValuesColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.WordBreak);
+                    TextRenderer.DrawText(g, this.Caption(i), this.ValuesFont, captions[i], this.ValuesColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.WordBreak);
                 }
             }
 
@@ -423,10 +408,6 @@ namespace Super2d3dGraphLibrary
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            if (!this.refreshed)
-            {
-                return;
-            }
             List<GraphicsPath> shapes = this.ItemShapes(this.Values(), this.PlotArea(), new List<Rectangle>());
             int clicked = shapes.FindIndex(shape => shape.IsVisible(e.Location));
             shapes.ForEach(shape => shape.Dispose());

@@ -1,5 +1,5 @@
-// Stand-in for VIBlend.WinForms.Controls.vCheckBox (VIBlend control suite): a CheckBox whose theme
-// gives its background colour.
+// Stand-in for VIBlend.WinForms.Controls.vCheckBox (VIBlend control suite). Decorator themes any it
+// meets, but the program creates none, so its theme is only kept.
 using System.Windows.Forms;
 using VIBlend.Utilities;
 
@@ -7,19 +7,6 @@ namespace VIBlend.WinForms.Controls
 {
     public class vCheckBox : CheckBox
     {
-        private VIBLEND_THEME theme;
-
-        public VIBLEND_THEME VIBlendTheme
-        {
-            get
-            {
-                return this.theme;
-            }
-            set
-            {
-                this.theme = value;
-                this.BackColor = ThemeTable.Back(value);
-            }
-        }
+        public VIBLEND_THEME VIBlendTheme { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for VIBlend.WinForms.Controls.vTabControl (VIBlend control suite). The tabs are drawn in
 // the top Padding, from TabsInitialOffset on; a click on an enabled page's tab shows that page, and
-// SelectedIndex shows a page from code. The theme colours the page area and is passed on to the pages.
+// SelectedIndex shows a page from code. The theme colours the page area, so the pages too.
 using System.Drawing;
 using System.Windows.Forms;
 using VIBlend.Utilities;
@@ -45,10 +45,6 @@ namespace VIBlend.WinForms.Controls
             {
                 this.theme = value;
                 this.BackColor = ThemeTable.Back(value);
-                foreach (vTabPage page in this.TabPages)
-                {
-                    page.VIBlendTheme = value;
-                }
                 this.Invalidate();
             }
         }

@@ -1,5 +1,5 @@
 // Stand-in for VIBlend.WinForms.Controls.vTabPage (VIBlend control suite): a panel shown by its
-// vTabControl. Its theme gives its background colour; the other properties are only kept.
+// vTabControl, whose background colour it takes. Its properties are only kept.
 using System.Drawing;
 using System.Windows.Forms;
 using VIBlend.Utilities;
@@ -8,20 +8,7 @@ namespace VIBlend.WinForms.Controls
 {
     public class vTabPage : Panel
     {
-        private VIBLEND_THEME theme;
-
-        public VIBLEND_THEME VIBlendTheme
-        {
-            get
-            {
-                return this.theme;
-            }
-            set
-            {
-                this.theme = value;
-                this.BackColor = ThemeTable.Back(value);
-            }
-        }
+        public VIBLEND_THEME VIBlendTheme { get; set; }
 
         public Color ContentBackColor { get; set; }
 
