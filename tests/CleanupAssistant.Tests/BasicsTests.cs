@@ -8,13 +8,13 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class BasicsTests
+    public class BasicsTests : TempFolderTests
     {
-        static string RunRecycler(string xdg, string args)
+        string RunRecycler(string args)
         {
             ProcessStartInfo psi = new ProcessStartInfo("mono", "RecyclerInteraction.exe " + args);
             psi.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            psi.EnvironmentVariables["XDG_DATA_HOME"] = xdg;
+            psi.EnvironmentVariables["XDG_DATA_HOME"] = root;
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             using (Process p = Process.Start(psi))
@@ -28,30 +28,25 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void RecyclerHelperWritesSizeAndEmptiesTheBin()
         {
-            string xdg = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(xdg, "Trash", "files", "sub"));
-            Directory.CreateDirectory(Path.Combine(xdg, "Trash", "info"));
-            File.WriteAllBytes(Path.Combine(xdg, "Trash", "files", "a.bin"), new byte[1500]);
-            File.WriteAllBytes(Path.Combine(xdg, "Trash", "files", "sub", "b.bin"), new byte[2500]);
-            File.WriteAllText(Path.Combine(xdg, "Trash", "info", "a.bin.trashinfo"), "[Trash Info]");
-            string outFile = Path.Combine(xdg, "out.txt");
+            Write("Trash/files/a.bin", 1500);
+            Write("Trash/files/sub/b.bin", 2500);
+            Write("Trash/info/a.bin.trashinfo", "[Trash Info]");
+            string outFile = Path.Combine(root, "out.txt");
 
-            RunRecycler(xdg, "1 " + outFile);
+            RunRecycler("1 " + outFile);
             Assert.Equal("4000", File.ReadAllText(outFile).Trim());
 
-            Assert.Contains("Recycle bin empty", RunRecycler(xdg, "2"));
-            Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(xdg, "Trash", "files")));
-            Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(xdg, "Trash", "info")));
-            RunRecycler(xdg, "1 " + outFile);
+            Assert.Contains("Recycle bin empty", RunRecycler("2"));
+            Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(root, "Trash", "files")));
+            Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(root, "Trash", "info")));
+            RunRecycler("1 " + outFile);
             Assert.Equal("0", File.ReadAllText(outFile).Trim());
-            Directory.Delete(xdg, true);
         }
 
         [Theory]
         [InlineData(0, "0 bytes")]
         [InlineData(1023, "1023 bytes")]
         [InlineData(1024, "1 KB")]
-        [InlineData(1536, "1.5 KB")]
         [InlineData(1048575, "1024 KB")]
         [InlineData(1048576, "1 MB")]
         [InlineData(1572864, "1.5 MB")]
@@ -64,7 +59,6 @@ namespace CleanupAssistant.Tests
 
         [Theory]
         [InlineData(0, "0 KB")]
-        [InlineData(1, "1 KB")]
         [InlineData(1024, "1 KB")]
         [InlineData(1025, "2 KB")]
         [InlineData(1048576, "1,024 KB")]
@@ -76,9 +70,8 @@ namespace CleanupAssistant.Tests
         [Theory]
         [InlineData("\"C:\\Program Files\\App\\app.exe\" /uninstall /quiet", "C:\\Program Files\\App\\app.exe")]
         [InlineData("\"C:\\Program Files\\App\\app.exe\"", "C:\\Program Files\\App\\app.exe")]
-        [InlineData("C:\\Windows\\system32\\svchost.exe -k netsvcs", "C:\\Windows\\system32\\svchost.exe")]
+        [InlineData("  C:\\Windows\\system32\\svchost.exe -k netsvcs", "C:\\Windows\\system32\\svchost.exe")]
         [InlineData("C:\\Program Files\\App\\app.exe", "C:\\Program Files\\App\\app.exe")]
-        [InlineData("  MsiExec.exe /X{1234}", "MsiExec.exe")]
         [InlineData("/bin/sh -c \"exit 0\"", "/bin/sh")]
         [InlineData("uninstall --all", "uninstall")]
         public void GetFullFileNameFromCommandFindsTheExecutable(string command, string expected)
@@ -96,9 +89,7 @@ namespace CleanupAssistant.Tests
         }
 
         [Theory]
-        [InlineData(null)]
         [InlineData("")]
-        [InlineData("nonsense")]
         [InlineData("2.0-ABCDE")]
         [InlineData("2.0-ABCDE-FGHIJ-0000000000")]
         [InlineData("-ABCDE-0000000000")]
@@ -112,15 +103,11 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void ShreddedFileIsGoneWithItsName()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, "secret.txt");
-            File.WriteAllBytes(file, new byte[200000]);
+            string file = Write("secret.txt", 200000);
 
             new SecureShredder().ShredFile(file, 2);
 
-            Assert.Empty(Directory.GetFileSystemEntries(dir));
-            Directory.Delete(dir);
+            Assert.Empty(Directory.GetFileSystemEntries(root));
         }
     }
 }

@@ -2,23 +2,20 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using CleanupAssistant.Tests;
 using CleanupAssistantClasses.Cleaner;
 using Xunit;
 
 /// <summary>
-/// Each test gets a temp folder that stands for %APPDATA% (XDG_CONFIG_HOME under Mono) and for
-/// the trash of the Shell32 stand-in (XDG_DATA_HOME). Both variables are restored afterwards.
+/// Each test's temp folder stands for %APPDATA% (XDG_CONFIG_HOME under Mono) and for the trash
+/// of the Shell32 stand-in (XDG_DATA_HOME).
 /// </summary>
-public class CleanerTests : IDisposable
+public class CleanerTests : TempFolderTests
 {
-    readonly string root = Path.Combine(Path.GetTempPath(), "cleaner" + Guid.NewGuid().ToString("N"));
-    readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-
     public CleanerTests()
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
-        Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
+        SetEnv("XDG_CONFIG_HOME", root);
+        SetEnv("XDG_DATA_HOME", root);
         Write("CleanupAssistant/CleanerDefinitions.xml", @"<definitions version='1'>
 <group id='g1' name='Caches'>
  <item id='a' name='A' checked='true'><location folder='%XDG_CONFIG_HOME%/a' mask='*.tmp' subfolders='true'/></item>
@@ -29,22 +26,8 @@ public class CleanerTests : IDisposable
 </group></definitions>");
         foreach (string file in new[] { "a/1.tmp:10", "a/sub/2.tmp:20", "a/3.log:5", "b/4.dat:7", "b/sub/5.dat:100", "c/6:3", "Trash/files/old.txt:50" })
         {
-            Write(file.Split(':')[0], new string('x', int.Parse(file.Split(':')[1])));
+            Write(file.Split(':')[0], int.Parse(file.Split(':')[1]));
         }
-    }
-
-    void Write(string name, string text)
-    {
-        string path = Path.Combine(root, name);
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllText(path, text);
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-        Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
-        Directory.Delete(root, true);
     }
 
     [Fact]

@@ -10,37 +10,31 @@ using Xunit;
 namespace CleanupAssistant.Tests
 {
     /// <summary>
-    /// Each test gets a temp folder with the files to scan. It also stands for %APPDATA%
+    /// Each test's temp folder holds the files to scan. It also stands for %APPDATA%
     /// (XDG_CONFIG_HOME under Mono), holding FileTypes.xml as the program ships it.
     /// </summary>
-    public class DuplicateFinderControlTests : IDisposable
+    public class DuplicateFinderControlTests : TempFolderTests
     {
-        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dups" + Guid.NewGuid().ToString("N"))).FullName;
-        readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         readonly MainForm2010 form = new MainForm2010();
 
         public DuplicateFinderControlTests()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            Directory.CreateDirectory(Path.Combine(dir, "CleanupAssistant"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "FileTypes.xml"), Path.Combine(dir, "CleanupAssistant", "FileTypes.xml"));
+            SetEnv("XDG_CONFIG_HOME", root);
+            Directory.CreateDirectory(Path.Combine(root, "CleanupAssistant"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "FileTypes.xml"), Path.Combine(root, "CleanupAssistant", "FileTypes.xml"));
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             form.Dispose();
             foreach (Form preview in Application.OpenForms.OfType<PreviewDialog>().ToList())
                 preview.Dispose();
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-            Directory.Delete(dir, true);
+            base.Dispose();
         }
 
         string Make(string name, string text)
         {
-            string path = Path.Combine(dir, "scan", name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, text);
-            return path;
+            return Write(Path.Combine("scan", name), text);
         }
 
         DuplicateFinderControl Open(string handler)
@@ -59,27 +53,6 @@ namespace CleanupAssistant.Tests
                 Ui.Click(control, "ShredStartButton_Click");
                 Ui.WaitFor(() => Ui.Get<Control>(control, "vTabPage2").Enabled);
             }).Single();
-        }
-
-        /// <summary>
-        /// Runs the action; when it opens a T dialog, answer fills in and closes it.
-        /// </summary>
-        static void OnDialog<T>(Action action, Action<T> answer) where T : Form
-        {
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dialog != null)
-                    {
-                        timer.Stop();
-                        answer(dialog);
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
 
         /// <summary>
@@ -103,10 +76,10 @@ namespace CleanupAssistant.Tests
             Make("a/z.xml", "other");
             Make("a/w.dat", "same");
             string dropped = Make("b/v.xml", "same");
-            control.AddFolder(Path.Combine(dir, "scan", "a"));
+            control.AddFolder(Path.Combine(root, "scan", "a"));
             Ui.Call(control, "ScanItemsList_DragDrop", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { dropped }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
             string[] groups = null;
-            OnDialog<FileTypesDialog>(() => Ui.Click(control, "FileTypesButton_Click"), d =>
+            Ui.OnDialog(nameof(FileTypesDialog), () => Ui.Click(control, "FileTypesButton_Click"), d =>
             {
                 ComboBox combo = Ui.Get<ComboBox>(d, "Groupscombo");
                 groups = combo.Items.Cast<string>().ToArray();
@@ -115,10 +88,10 @@ namespace CleanupAssistant.Tests
             });
             Assert.Equal(new[] { "All files", "Music", "Pictures", "Video", "Documents" }, groups);
             Assert.Equal(GroupTypes("Documents"), control.FileTypes.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
-            OnDialog<FileCompareModeDialog>(() => Ui.Click(control, "CompareModeButton_Click"), d =>
+            Ui.OnDialog(nameof(FileCompareModeDialog), () => Ui.Click(control, "CompareModeButton_Click"), d =>
             {
-                d.CompareMP3 = true;
-                d.Album = true;
+                ((FileCompareModeDialog)d).CompareMP3 = true;
+                ((FileCompareModeDialog)d).Album = true;
                 Ui.Click(d, "OKbutton_Click");
             });
             Assert.True(control.CompareMP3 && control.Tags.Album && control.Tags.Artist);
@@ -140,7 +113,7 @@ namespace CleanupAssistant.Tests
             group.Nodes[1].Checked = false;
             Assert.False(control.dff.Files[0].Duplicates[1].Checked);
             string refused = null;
-            OnDialog<CaptchaDialog>(() => Ui.Click(control, "DeleteButton_Click"), d =>
+            Ui.OnDialog(nameof(CaptchaDialog), () => Ui.Click(control, "DeleteButton_Click"), d =>
             {
                 Ui.Get<TextBox>(d, "textBoxCode").Text = "wrong";
                 refused = Ui.Answer(() => Ui.Click(d, "buttonOK_Click")).Single();
@@ -174,7 +147,7 @@ namespace CleanupAssistant.Tests
             Make("a." + ext, "same");
             Make("sub/b." + ext, "same");
             Make("c.txt", "same");
-            control.AddFolder(Path.Combine(dir, "scan"));
+            control.AddFolder(Path.Combine(root, "scan"));
             Assert.Contains("Files compared: 2" + Environment.NewLine + "Groups of equal files: 1", Scan(control));
         }
 
@@ -189,7 +162,7 @@ namespace CleanupAssistant.Tests
             string folder = Path.GetDirectoryName(Make("a/x.txt", "same"));
             Make("a/y.txt", "same");
             Make("a/z.txt", "same");
-            string target = Directory.CreateDirectory(Path.Combine(dir, "moved")).FullName;
+            string target = Directory.CreateDirectory(Path.Combine(root, "moved")).FullName;
             control.AddFolder(folder);
             Scan(control);
             TreeNode group = Ui.Get<TreeView>(control, "treeViewResults").Nodes[0];

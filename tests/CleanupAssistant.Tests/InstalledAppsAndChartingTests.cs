@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using CleanupAssistantClasses.InstalledApps;
 using CleanupAssistantClasses.Media.Charting;
@@ -8,7 +7,7 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class InstalledAppsAndChartingTests
+    public class InstalledAppsAndChartingTests : TempFolderTests
     {
         [Fact]
         public void AppItemsListReadsUninstallKeyAndSortsLargestFirst()
@@ -60,14 +59,10 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void FolderUsageCountsSubfoldersFilesAndTopItems()
         {
-            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             for (int i = 1; i <= 7; i++)
-            {
-                Directory.CreateDirectory(Path.Combine(root, "d" + i, "sub"));
-                File.WriteAllBytes(Path.Combine(root, "d" + i, "sub", "f"), new byte[i * 1000]);
-            }
-            File.WriteAllBytes(Path.Combine(root, "d7", "g"), new byte[500]);
-            File.WriteAllBytes(Path.Combine(root, "top"), new byte[3500]);
+                Write("d" + i + "/sub/f", i * 1000);
+            Write("d7/g", 500);
+            Write("top", 3500);
 
             FolderUsageObject all = new FolderUsageObject(root, true, "4");
             all.CountFolders();
@@ -88,7 +83,6 @@ namespace CleanupAssistant.Tests
             stopped.CountFolders();
             Assert.False(stopped.IsBusy);
             Assert.Empty(stopped.legend);
-            Directory.Delete(root, true);
         }
     }
 }

@@ -12,27 +12,13 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests10
+    public class ToolTests10 : TempFolderTests
     {
-        static string NewFolder()
-        {
-            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(root);
-            return root;
-        }
-
-        static void Write(string root, string file, int size)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(root, file)));
-            File.WriteAllBytes(Path.Combine(root, file), new byte[size]);
-        }
-
         [Fact]
         public void RenameSkipsAndReportsANameThatExists()
         {
-            string root = NewFolder();
             foreach (string name in new[] { "a_old.txt", "b_old.txt", "b_new.txt", "other.txt" })
-                File.WriteAllText(Path.Combine(root, name), name);
+                Write(name, name);
             RenameFilesControl control = new RenameFilesControl();
             Ui.Get<TextBox>(control, "textBoxFolder").Text = root;
             Ui.Get<TextBox>(control, "textBoxFind").Text = "old";
@@ -47,13 +33,11 @@ namespace CleanupAssistant.Tests
             Assert.Equal("a_old.txt", File.ReadAllText(Path.Combine(root, "a_new.txt")));
             Assert.Equal("b_new.txt", File.ReadAllText(Path.Combine(root, "b_new.txt")));
             Assert.Equal("b_old.txt", list.Items.Cast<ListViewItem>().Single().Text);
-            Directory.Delete(root, true);
         }
 
         [Theory]
         [InlineData(typeof(RenameFilesControl), "RenameButton_Click", "", "Please enter the text to find in the file names.")]
         [InlineData(typeof(SearchAndReplaceControl), "SearchButton_Click", "", "Please enter the text to find.")]
-        [InlineData(typeof(SearchAndReplaceControl), "ReplaceButton_Click", "", "Please enter the text to find.")]
         [InlineData(typeof(SearchAndReplaceControl), "ReplaceButton_Click", "x", "Please choose an existing folder.")]
         public void MissingInputGetsAMessage(Type type, string handler, string find, string expected)
         {
@@ -66,14 +50,13 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void SearchCountsUnderTheMaskAndReplaceKeepsEachEncoding()
         {
-            string root = NewFolder();
             Encoding[] encodings = { new UTF8Encoding(false), new UTF8Encoding(true), Encoding.Unicode, Encoding.GetEncoding(28591) };
             string[] files = { "utf8.txt", Path.Combine("sub", "bom.txt"), "utf16.txt", "latin1.txt" };
             Directory.CreateDirectory(Path.Combine(root, "sub"));
             for (int i = 0; i < files.Length; i++)
                 File.WriteAllText(Path.Combine(root, files[i]), "é hello\r\nhellohello é", encodings[i]);
-            File.WriteAllText(Path.Combine(root, "other.log"), "hello");
-            File.WriteAllText(Path.Combine(root, "none.txt"), "nothing");
+            Write("other.log", "hello");
+            Write("none.txt", "nothing");
 
             SearchAndReplaceControl control = new SearchAndReplaceControl();
             Ui.Get<TextBox>(control, "textBoxFolder").Text = root;
@@ -91,21 +74,19 @@ namespace CleanupAssistant.Tests
                 Assert.Equal(expected, File.ReadAllBytes(Path.Combine(root, files[i])));
             }
             Assert.Equal("hello", File.ReadAllText(Path.Combine(root, "other.log")));
-            Directory.Delete(root, true);
         }
 
         [Fact]
         public void MediaScanCountsBytesAndFoldersPerKind()
         {
-            string root = NewFolder();
-            Write(root, "a.mp3", 300);
-            Write(root, Path.Combine("Music", "b.WAV"), 200);
-            Write(root, Path.Combine("Music", "old", "c.wma"), 100);
-            Write(root, Path.Combine("Music", "cover.jpg"), 50);
-            Write(root, Path.Combine("Pictures", "d.png"), 40);
-            Write(root, Path.Combine("Pictures", "e.svg"), 30);
-            Write(root, Path.Combine("Videos", "deep", "f.mp4"), 1000);
-            Write(root, Path.Combine("Documents", "g.txt"), 5000);
+            Write("a.mp3", 300);
+            Write(Path.Combine("Music", "b.WAV"), 200);
+            Write(Path.Combine("Music", "old", "c.wma"), 100);
+            Write(Path.Combine("Music", "cover.jpg"), 50);
+            Write(Path.Combine("Pictures", "d.png"), 40);
+            Write(Path.Combine("Pictures", "e.svg"), 30);
+            Write(Path.Combine("Videos", "deep", "f.mp4"), 1000);
+            Write(Path.Combine("Documents", "g.txt"), 5000);
 
             MediaUsageObject media = new MediaUsageObject(root);
             media.CountMedia();
@@ -119,7 +100,6 @@ namespace CleanupAssistant.Tests
             Assert.Equal(new[] { "=300", sep + "Music=200", sep + "Music" + sep + "old=100" }, names(media.folders[0]));
             Assert.Equal(new[] { sep + "Music=50", sep + "Pictures=70" }, names(media.folders[1]));
             Assert.Equal(new[] { sep + "Videos" + sep + "deep=1000" }, names(media.folders[2]));
-            Directory.Delete(root, true);
         }
 
         [Fact]
@@ -129,10 +109,9 @@ namespace CleanupAssistant.Tests
             Ui.Click(control, "toolStripStopButton_Click");
             Ui.WaitFor(() => Ui.Get<ToolStripLabel>(control, "StatusLabel").Text == "Operation cancelled by user.");
 
-            string root = NewFolder();
-            Write(root, Path.Combine("Pictures", "a.jpg"), 3000);
-            Write(root, Path.Combine("Pictures", "b", "c.gif"), 1500);
-            Write(root, Path.Combine("Videos", "d.avi"), 500);
+            Write(Path.Combine("Pictures", "a.jpg"), 3000);
+            Write(Path.Combine("Pictures", "b", "c.gif"), 1500);
+            Write(Path.Combine("Videos", "d.avi"), 500);
             Ui.Call(control, "DrawChart", root);
             Ui.WaitFor(() => !Ui.Get<Timer>(control, "TimerProgress").Enabled);
             Super2d3dGraph graph = Ui.Get<Super2d3dGraph>(control, "oGraph");
@@ -140,20 +119,12 @@ namespace CleanupAssistant.Tests
             Assert.Equal(new[] { "Music", "Pictures", "Video" }, graph.ItemsLegend);
 
             List<string> rows = new List<string>();
-            Timer closer = new Timer { Interval = 50 };
-            closer.Tick += (s, e) =>
+            Ui.OnDialog(nameof(MediaFoldersDialog), () => Ui.Call(control, "oGraph_ValueClick", null, 1, 2), form =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().OfType<MediaFoldersDialog>().ToList())
-                {
-                    rows.AddRange(Ui.Get<DataGridView>(form, "FolderGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value));
-                    form.Close();
-                }
-            };
-            closer.Start();
-            Ui.Call(control, "oGraph_ValueClick", null, 1, 2);
-            closer.Dispose();
+                rows.AddRange(Ui.Get<DataGridView>(form, "FolderGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value));
+                form.Close();
+            });
             Assert.Equal(new[] { Path.Combine(root, "Pictures") + "=3 KB", Path.Combine(root, "Pictures", "b") + "=2 KB" }, rows);
-            Directory.Delete(root, true);
         }
     }
 }

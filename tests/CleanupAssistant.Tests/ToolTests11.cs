@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,33 +6,8 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests11 : IDisposable
+    public class ToolTests11 : TempFolderTests
     {
-        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-
-        public void Dispose() => Directory.Delete(dir, true);
-
-        /// <summary>
-        /// A few MPEG-1 Layer III frames; tags are written only when an artist or album is given.
-        /// </summary>
-        string Mp3(string name, string artist = null, string album = null)
-        {
-            byte[] frame = new byte[417];
-            frame[0] = 0xFF; frame[1] = 0xFB; frame[2] = 0x90;
-            string path = Path.Combine(dir, name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            using (var fs = File.Create(path))
-                for (int i = 0; i < 4; i++) fs.Write(frame, 0, frame.Length);
-            if (artist != null || album != null)
-                using (var f = TagLib.File.Create(path))
-                {
-                    if (artist != null) f.Tag.Performers = new[] { artist };
-                    f.Tag.Album = album;
-                    f.Save();
-                }
-            return path;
-        }
-
         static TagLib.Tag Tags(string path)
         {
             using (var f = TagLib.File.Create(path))
@@ -43,7 +17,7 @@ namespace CleanupAssistant.Tests
         TagMusicControl Loaded()
         {
             var control = new TagMusicControl();
-            Ui.Call(control, "LoadFolder", dir);
+            Ui.Call(control, "LoadFolder", root);
             return control;
         }
 
@@ -52,7 +26,7 @@ namespace CleanupAssistant.Tests
         {
             Mp3("a.mp3", "Band", "Record");
             Mp3("b.mp3");
-            File.WriteAllText(Path.Combine(dir, "notes.txt"), "x");
+            Write("notes.txt", "x");
             var control = Loaded();
             var grid = Ui.Get<DataGridView>(control, "dataGridViewTags");
             Assert.Equal(new object[] { "a.mp3", "", "Band", "Record", "", "" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
@@ -61,7 +35,7 @@ namespace CleanupAssistant.Tests
             grid.Rows[1].SetValues("b.mp3", "Song", "Singer", "LP", "3", "1999");
             Assert.Equal(new[] { "Tags saved for 1 file(s)." }, Ui.Answer(() => Ui.Click(control, "SaveTagsButton_Click")));
 
-            var tag = Tags(Path.Combine(dir, "b.mp3"));
+            var tag = Tags(Path.Combine(root, "b.mp3"));
             Assert.Equal(new object[] { "Song", "Singer", "LP", 3u, 1999u }, new object[] { tag.Title, tag.JoinedPerformers, tag.Album, tag.Track, tag.Year });
             grid = Ui.Get<DataGridView>(Loaded(), "dataGridViewTags");
             Assert.Equal(new object[] { "b.mp3", "Song", "Singer", "LP", "3", "1999" }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
@@ -81,13 +55,13 @@ namespace CleanupAssistant.Tests
             string message = Ui.Answer(() => Ui.Click(control, "SaveTagsButton_Click")).Single();
             Assert.StartsWith("Tags saved for 1 file(s).", message);
             Assert.EndsWith("a.mp3: " + error + ".", message);
-            Assert.Equal("Kept", Tags(Path.Combine(dir, "b.mp3")).Title);
+            Assert.Equal("Kept", Tags(Path.Combine(root, "b.mp3")).Title);
         }
 
         [Fact]
         public void FolderWithoutMusicSaysSo()
         {
-            File.WriteAllText(Path.Combine(dir, "notes.txt"), "x");
+            Write("notes.txt", "x");
             Assert.Contains("no music files", Ui.Answer(() => Loaded()).Single());
         }
 
@@ -102,14 +76,14 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void OrganiseMovesByArtistAndAlbumAndKeepsNamesUnique()
         {
-            string music = Path.Combine(dir, "music");
-            string dest = Path.Combine(dir, "dest");
+            string music = Path.Combine(root, "music");
+            string dest = Path.Combine(root, "dest");
             Mp3("music/a.mp3", "Band", "Record");
             Mp3("dest/Band/Record/a.mp3");
             Mp3("music/b.mp3", "Band");
             Mp3("music/c.mp3");
-            File.WriteAllText(Path.Combine(music, "d.mid"), "not a tag");
-            File.WriteAllText(Path.Combine(music, "notes.txt"), "x");
+            Write("music/d.mid", "not a tag");
+            Write("music/notes.txt", "x");
             var control = Manager(music, dest);
             Assert.Empty(Ui.Answer(() => Ui.Click(control, "OrganiseButton_Click")));
 
@@ -125,8 +99,8 @@ namespace CleanupAssistant.Tests
         public void UnsafeTagsMakeSafeFolderNames(string artist, string album, string artistFolder, string albumFolder)
         {
             Mp3("music/a.mp3", artist, album);
-            Ui.Answer(() => Ui.Click(Manager(Path.Combine(dir, "music"), Path.Combine(dir, "dest")), "OrganiseButton_Click"));
-            Assert.True(File.Exists(Path.Combine(dir, "dest", artistFolder, albumFolder, "a.mp3")));
+            Ui.Answer(() => Ui.Click(Manager(Path.Combine(root, "music"), Path.Combine(root, "dest")), "OrganiseButton_Click"));
+            Assert.True(File.Exists(Path.Combine(root, "dest", artistFolder, albumFolder, "a.mp3")));
         }
 
         [Theory]
@@ -136,7 +110,7 @@ namespace CleanupAssistant.Tests
         public void EmptyFieldOrSameFolderIsRefused(string music, string destination, string message)
         {
             string path = Mp3("music/a.mp3", "Band");
-            var control = Manager(music == "" ? "" : Path.Combine(dir, music), destination == "" ? "" : Path.Combine(dir, destination));
+            var control = Manager(music == "" ? "" : Path.Combine(root, music), destination == "" ? "" : Path.Combine(root, destination));
             Assert.Contains(message, Ui.Answer(() => Ui.Click(control, "OrganiseButton_Click")).Single());
             Assert.True(File.Exists(path));
         }

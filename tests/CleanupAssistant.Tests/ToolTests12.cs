@@ -10,36 +10,26 @@ namespace CleanupAssistant.Tests
 {
     /// <summary>
     /// Services, System info and Scheduled tasks over the WMI, sc and schtasks stand-ins. Each test
-    /// works on its own copy of the sample data (CA_WMI_DATA) with stubs/bin first on PATH; both
-    /// variables are restored afterwards.
+    /// works on its own copy of the sample data (CA_WMI_DATA) with stubs/bin first on PATH.
     /// </summary>
-    public class ToolTests12 : IDisposable
+    public class ToolTests12 : TempFolderTests
     {
-        readonly string data = Path.Combine(Path.GetTempPath(), "wmi" + Guid.NewGuid().ToString("N"));
-        readonly string oldData = Environment.GetEnvironmentVariable("CA_WMI_DATA");
-        readonly string oldPath = Environment.GetEnvironmentVariable("PATH");
         readonly Form form = new Form();
 
         public ToolTests12()
         {
             string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wmi");
             foreach (string file in Directory.GetFiles(sample, "*", SearchOption.AllDirectories))
-            {
-                string target = data + file.Substring(sample.Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
-            Environment.SetEnvironmentVariable("CA_WMI_DATA", data);
+                Write(file.Substring(sample.Length + 1), File.ReadAllText(file));
+            SetEnv("CA_WMI_DATA", root);
             string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/bin"));
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + oldPath);
+            SetEnv("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             form.Dispose();
-            Environment.SetEnvironmentVariable("CA_WMI_DATA", oldData);
-            Environment.SetEnvironmentVariable("PATH", oldPath);
-            Directory.Delete(data, true);
+            base.Dispose();
         }
 
         T Show<T>() where T : Control, new()
@@ -52,7 +42,7 @@ namespace CleanupAssistant.Tests
 
         string Read(string file)
         {
-            return File.ReadAllText(Path.Combine(data, file));
+            return File.ReadAllText(Path.Combine(root, file));
         }
 
         static string[] Rows(ListView list, int column = 0)
@@ -105,7 +95,7 @@ namespace CleanupAssistant.Tests
         {
             // The name needs the query's escapes; the list's status comes from Started, the row
             // takes State once the service is shown.
-            File.WriteAllText(Path.Combine(data, "Win32_Service/odd.txt"), "Caption=Odd\nName=it's\\odd\nStarted=False\nProcessId=0\nState=" + state + "\nStartMode=" + mode + "\n");
+            Write("Win32_Service/odd.txt", "Caption=Odd\nName=it's\\odd\nStarted=False\nProcessId=0\nState=" + state + "\nStartMode=" + mode + "\n");
             ServicesControl services = Show<ServicesControl>();
             ListView list = Ui.Get<ListView>(services, "ServicesList");
             Assert.Equal("Stopped", list.Items[0].SubItems[1].Text);
@@ -131,7 +121,7 @@ namespace CleanupAssistant.Tests
             Assert.Equal("en-US, nl-NL", props.Items.Cast<ListViewItem>().First(i => i.Text == "MUILanguages").SubItems[1].Text);
 
             // Two instances: two groups, with the shading running on over both.
-            File.AppendAllText(Path.Combine(data, "Win32_PhysicalMemory/0.txt"), "SerialNumber=1\n");
+            File.AppendAllText(Path.Combine(root, "Win32_PhysicalMemory/0.txt"), "SerialNumber=1\n");
             tree.SelectedNode = tree.Nodes.Find("NodeMem", true)[0];
             Assert.Equal(2, props.Groups.Count);
             Assert.Equal(13, props.Items.Count);
@@ -157,16 +147,16 @@ namespace CleanupAssistant.Tests
             Assert.Contains("\\Sample\\Check for updates", Ui.Answer(() => Ui.Click(tasks, "DeleteButton_Click"), DialogResult.No).Single());
             Assert.Equal(3, list.Items.Count);
             Ui.Answer(() => Ui.Click(tasks, "DeleteButton_Click"), DialogResult.Yes);
-            Assert.False(File.Exists(Path.Combine(data, "ScheduledTasks/updater.txt")));
+            Assert.False(File.Exists(Path.Combine(root, "ScheduledTasks/updater.txt")));
             Assert.Equal(2, list.Items.Count);
 
-            File.WriteAllText(Path.Combine(data, "ScheduledTasks/new.txt"), "TaskName=\\Sample\\Clean, then report\nNext Run Time=N/A\nStatus=Disabled\n");
+            Write("ScheduledTasks/new.txt", "TaskName=\\Sample\\Clean, then report\nNext Run Time=N/A\nStatus=Disabled\n");
             Ui.Click(tasks, "RefreshButton_Click");
             Assert.Equal("\\Sample\\Clean, then report", list.Items[2].Text);
 
             // A task that is gone by the time it is deleted gives a message.
             Select(list, "\\Backup documents");
-            File.Delete(Path.Combine(data, "ScheduledTasks/backup.txt"));
+            File.Delete(Path.Combine(root, "ScheduledTasks/backup.txt"));
             Assert.Contains("could not be deleted", Ui.Answer(() => Ui.Click(tasks, "DeleteButton_Click"), DialogResult.Yes)[1]);
             Assert.Equal(2, list.Items.Count);
         }
@@ -175,10 +165,9 @@ namespace CleanupAssistant.Tests
         public void ScheduledTasksSkipEveryCopyOfTheFirstLineEvenWhenTranslated()
         {
             // A schtasks ahead of the stand-in on PATH, answering like a German Windows.
-            string script = Path.Combine(data, "schtasks");
-            File.WriteAllText(script, "#!/bin/sh\necho\necho '\"Aufgabenname\",\"Nächste Laufzeit\",\"Status\"'\necho '\"\\A\",\"N/A\",\"Bereit\"'\necho '\"Aufgabenname\",\"Nächste Laufzeit\",\"Status\"'\necho '\"\\B\\C\",\"N/A\",\"Bereit\"'\n");
+            string script = Write("schtasks", "#!/bin/sh\necho\necho '\"Aufgabenname\",\"Nächste Laufzeit\",\"Status\"'\necho '\"\\A\",\"N/A\",\"Bereit\"'\necho '\"Aufgabenname\",\"Nächste Laufzeit\",\"Status\"'\necho '\"\\B\\C\",\"N/A\",\"Bereit\"'\n");
             System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", data + ":" + Environment.GetEnvironmentVariable("PATH"));
+            SetEnv("PATH", root + ":" + Environment.GetEnvironmentVariable("PATH"));
             ListView list = Ui.Get<ListView>(Show<ScheduledTasksControl>(), "TasksList");
             Assert.Equal(new[] { "\\A", "\\B\\C" }, Rows(list));
         }

@@ -16,14 +16,10 @@ namespace CleanupAssistant.Tests
 {
     /// <summary>
     /// Trash cleaner, shredder, drive, folder and software usage, driven through their handlers.
-    /// Each test works in its own temp folder, which also stands for %APPDATA% and the trash.
+    /// Each test's temp folder also stands for %APPDATA% and the trash.
     /// </summary>
-    public class ToolTests7a : IDisposable
+    public class ToolTests7a : TempFolderTests
     {
-        readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tools7a" + Guid.NewGuid().ToString("N"))).FullName;
-        readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        readonly string oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-
         /// <summary>
         /// Mono keeps the settings file's path from the first read of a setting, so one is read
         /// before XDG_DATA_HOME points at the temp folder.
@@ -31,50 +27,8 @@ namespace CleanupAssistant.Tests
         public ToolTests7a()
         {
             Assert.NotNull(Settings.Default.TCDelMode);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
-            Directory.Delete(root, true);
-        }
-
-        string Write(string name, int size)
-        {
-            string path = Path.Combine(root, name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, new byte[size]);
-            return path;
-        }
-
-        /// <summary>
-        /// Runs the action while a timer answers the first visible form of the named type.
-        /// </summary>
-        static T Answering<T>(Func<T> action, string formType, Action<Form> answer)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
-                if (form != null)
-                {
-                    timer.Stop();
-                    answer(form);
-                }
-            };
-            timer.Start();
-            try
-            {
-                return action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            SetEnv("XDG_CONFIG_HOME", root);
+            SetEnv("XDG_DATA_HOME", root);
         }
 
         /// <summary>
@@ -100,8 +54,7 @@ namespace CleanupAssistant.Tests
         [Fact]
         public void TrashCleanerScansAndRemovesCheckedItemsAndTheRecycleBin()
         {
-            Directory.CreateDirectory(Path.Combine(root, "CleanupAssistant"));
-            File.WriteAllText(Path.Combine(root, "CleanupAssistant", "CleanerDefinitions.xml"), "<definitions version='1'><group id='g' name='Temp'>"
+            string definitions = Write("CleanupAssistant/CleanerDefinitions.xml", "<definitions version='1'><group id='g' name='Temp'>"
                 + "<item id='a' name='A' checked='true'><location folder='%XDG_CONFIG_HOME%/a' mask='*' subfolders='true'/></item>"
                 + "<item id='b' name='B' checked='true'><location folder='%XDG_CONFIG_HOME%/b' mask='*' subfolders='false'/></item></group></definitions>");
             Write("a/1", 10);
@@ -140,7 +93,7 @@ namespace CleanupAssistant.Tests
                     });
                     Assert.Equal(new[] { "30 bytes have been deleted." }, said);
                 }
-                Assert.Equal(new[] { kept, Path.Combine(root, "CleanupAssistant", "CleanerDefinitions.xml") }.OrderBy(p => p),
+                Assert.Equal(new[] { kept, definitions }.OrderBy(p => p),
                     Directory.GetFiles(root, "*", SearchOption.AllDirectories).Where(p => !p.EndsWith(".config")).OrderBy(p => p));
             }
             finally
@@ -170,11 +123,7 @@ namespace CleanupAssistant.Tests
                 vProgressBar bar = Ui.Get<vProgressBar>(control, "vProgressBar1");
                 List<int> progress = new List<int>();
                 Ui.Get<System.ComponentModel.BackgroundWorker>(control, "backgroundWorker1").ProgressChanged += (s, e) => progress.Add(e.ProgressPercentage);
-                Answering(() =>
-                {
-                    Ui.Click(control, "ShredStartButton_Click");
-                    return 0;
-                }, "CaptchaDialog", dialog =>
+                Ui.OnDialog(nameof(CaptchaDialog), () => Ui.Click(control, "ShredStartButton_Click"), dialog =>
                 {
                     Ui.Get<TextBox>(dialog, "textBoxCode").Text = Ui.Get<string>(dialog, "code");
                     Ui.Click(dialog, "buttonOK_Click");
@@ -204,12 +153,14 @@ namespace CleanupAssistant.Tests
         {
             Write("big/inner/f", 3000);
             Write("small/g", 1000);
-            using (FolderUsageControl control = Answering(() => new FolderUsageControl(false, true), "DriveBrowserDialog", dialog =>
+            FolderUsageControl control = null;
+            Ui.OnDialog(nameof(DriveBrowserDialog), () => control = new FolderUsageControl(false, true), dialog =>
             {
                 ListView drives = Ui.Get<ListView>(dialog, "DrivesList");
                 drives.Items.Cast<ListViewItem>().First(i => (string)i.Tag == "/").Selected = true;
                 Ui.Click(dialog, "OKButton_Click");
-            }))
+            });
+            using (control)
             {
                 Assert.False(Ui.Get<Button>(control, "SelFolderButton").Visible);
                 Ui.Click(control, "toolStripStopButton_Click");
@@ -224,11 +175,7 @@ namespace CleanupAssistant.Tests
                 ClickItem(control, "big");
                 Assert.Equal(root + "\\big", Levels(control).Last().Tag);
                 Form upgrade = null;
-                Answering(() =>
-                {
-                    Ui.Call(control, "oGraph_ValueClick", null, 1, 1);
-                    return 0;
-                }, "UpgradeForm", form =>
+                Ui.OnDialog(nameof(UpgradeForm), () => Ui.Call(control, "oGraph_ValueClick", null, 1, 1), form =>
                 {
                     upgrade = form;
                     Ui.Click(form, "buttonOK_Click");
@@ -245,11 +192,13 @@ namespace CleanupAssistant.Tests
         {
             Write("big/inner/f", 3000);
             Write("small/g", 1000);
-            using (FolderUsageControl control = Answering(() => new FolderUsageControl(), "DialogForm", form =>
+            FolderUsageControl control = null;
+            Ui.OnDialog("DialogForm", () => control = new FolderUsageControl(), form =>
             {
-                ((FolderBrowserDialog)form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = root;
+                Ui.Get<FolderBrowserDialog>(form, "owner").SelectedPath = root;
                 form.DialogResult = DialogResult.OK;
-            }))
+            });
+            using (control)
             {
                 Assert.Equal(new[] { "big", "small", "Files in folder" }, Chart(control, root).ItemsLegend);
                 ClickItem(control, "big");

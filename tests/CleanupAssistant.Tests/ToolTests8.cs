@@ -8,60 +8,43 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests8
+    public class ToolTests8 : TempFolderTests
     {
         const string Run = @"Software\Microsoft\Windows\CurrentVersion\Run";
 
-        /// <summary>
-        /// Empty: a, b, b/c, b/c/d, e/h. Not empty: e (e/f/g holds a file), i (holds a file).
-        /// </summary>
-        static string Tree()
-        {
-            string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            foreach (string folder in new[] { "a", "b/c/d", "e/f/g", "e/h", "i" })
-                Directory.CreateDirectory(Path.Combine(root, folder));
-            File.WriteAllText(Path.Combine(root, "e/f/g/x"), "");
-            File.WriteAllText(Path.Combine(root, "i/y"), "");
-            return root;
-        }
-
-        static string[] Listed(EmptyFoldersControl control, string root)
+        string[] Listed(EmptyFoldersControl control)
         {
             return Ui.Get<ListView>(control, "EmptyFoldersList").Items.Cast<ListViewItem>()
                 .Select(i => i.Text.Substring(root.Length + 1)).ToArray();
         }
 
-        [Fact]
-        public void EmptyFoldersListsFoldersWithoutAFileAtAnyDepthParentsFirst()
-        {
-            string root = Tree();
-            using (EmptyFoldersControl control = new EmptyFoldersControl())
-            {
-                Ui.Call(control, "ScanFolder", root);
-                string[] found = Listed(control, root);
-                Assert.Equal(new[] { "a", "b", "b/c", "b/c/d", "e/h" }, found.OrderBy(f => f, StringComparer.Ordinal));
-                Assert.True(Array.IndexOf(found, "b") < Array.IndexOf(found, "b/c/d"));
-                Assert.True(Ui.Get<ListView>(control, "EmptyFoldersList").Items.Cast<ListViewItem>().All(i => i.Checked));
-            }
-            Directory.Delete(root, true);
-        }
-
+        /// <summary>
+        /// The scan lists, checked and parents first, the folders without a file at any depth.
+        /// Empty: a, b, b/c, b/c/d, e/h. Not empty: e (e/f/g holds a file), i (holds a file).
+        /// </summary>
         [Fact]
         public void EmptyFoldersRemovesCheckedDeepestFirstReportsAFailureAndRescans()
         {
-            string root = Tree();
+            foreach (string folder in new[] { "a", "b/c/d", "e/h" })
+                Directory.CreateDirectory(Path.Combine(root, folder));
+            Write("e/f/g/x", "");
+            Write("i/y", "");
             using (EmptyFoldersControl control = new EmptyFoldersControl())
             {
                 Ui.Call(control, "ScanFolder", root);
+                string[] found = Listed(control);
+                Assert.Equal(new[] { "a", "b", "b/c", "b/c/d", "e/h" }, found.OrderBy(f => f, StringComparer.Ordinal));
+                Assert.True(Array.IndexOf(found, "b") < Array.IndexOf(found, "b/c/d"));
+                Assert.True(Ui.Get<ListView>(control, "EmptyFoldersList").Items.Cast<ListViewItem>().All(i => i.Checked));
+
                 Ui.Get<ListView>(control, "EmptyFoldersList").Items.Cast<ListViewItem>().First(i => i.Text.EndsWith(Path.Combine("e", "h"))).Checked = false;
-                File.WriteAllText(Path.Combine(root, "a/new"), "");
+                Write("a/new", "");
                 string message = Assert.Single(Ui.Answer(() => Ui.Click(control, "RemoveButton_Click")));
                 Assert.Contains(Path.Combine(root, "a") + ":", message);
                 Assert.DoesNotContain(Path.Combine(root, "b"), message);
                 Assert.False(Directory.Exists(Path.Combine(root, "b")));
-                Assert.Equal(new[] { "e/h" }, Listed(control, root));
+                Assert.Equal(new[] { "e/h" }, Listed(control));
             }
-            Directory.Delete(root, true);
         }
 
         [Fact]

@@ -11,22 +11,14 @@ namespace CleanupAssistant.Tests
     /// <summary>
     /// Wipe USB drive and Wipe free space, with a temp folder standing in for the drive's root.
     /// </summary>
-    public class ToolTests9 : IDisposable
+    public class ToolTests9 : TempFolderTests
     {
-        readonly string root = Path.Combine(Path.GetTempPath(), "wipe" + Guid.NewGuid().ToString("N"));
-
         public ToolTests9()
         {
-            Directory.CreateDirectory(Path.Combine(root, "a", "b"));
             Directory.CreateDirectory(Path.Combine(root, "empty"));
-            File.WriteAllText(Path.Combine(root, "top.txt"), "top");
+            Write("top.txt", "top");
             for (int i = 0; i < 20; i++)
-                File.WriteAllText(Path.Combine(root, "a", "b", i + ".txt"), new string('x', 5000));
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(root, true);
+                Write("a/b/" + i + ".txt", 5000);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace CleanupAssistant.Tests
             timer.Interval = 50;
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in new List<Form>(CollectionOf(Application.OpenForms)))
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (form.GetType().Name == "MessageBoxForm" && form.Visible)
                     {
@@ -45,10 +46,27 @@ namespace CleanupAssistant.Tests
             return texts;
         }
 
-        static IEnumerable<Form> CollectionOf(FormCollection forms)
+        /// <summary>
+        /// Runs the action; when it shows a form whose type has the given name, answer fills that
+        /// form in and closes it.
+        /// </summary>
+        public static void OnDialog(string formType, Action action, Action<Form> answer)
         {
-            foreach (Form form in forms)
-                yield return form;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+            {
+                timer.Interval = 50;
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
+                    if (form != null)
+                    {
+                        timer.Stop();
+                        answer(form);
+                    }
+                };
+                timer.Start();
+                action();
+            }
         }
 
         public static object Call(object target, string method, params object[] args)
