@@ -77,6 +77,9 @@ namespace CleanupAssistant.Tests
                 Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
                 using (TrashCleanerControl control = new TrashCleanerControl())
                 {
+                    // The message is handed to the UI thread through the control's handle, which
+                    // the program's shown control has.
+                    control.CreateControl();
                     TreeView tree = Ui.Get<TreeView>(control, "TrashTree");
                     Ui.Click(control, "WipeStartButton_Click");
                     Ui.WaitFor(() => tree.Nodes.Count > 0);
@@ -86,12 +89,13 @@ namespace CleanupAssistant.Tests
                     Assert.Equal(new[] { "A (30 bytes)", "B (5 bytes)" }, top.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
 
                     top.Nodes[1].Nodes[1].Checked = false;
-                    List<string> said = Ui.Answer(() =>
+                    string said = null;
+                    Ui.OnDialog("MessageBoxForm", () =>
                     {
                         Ui.Click(control, "RemoveButton_Click");
-                        Ui.WaitFor(() => tree.Nodes.Count == 0 && Application.OpenForms.Cast<Form>().All(f => f.GetType().Name != "MessageBoxForm"));
-                    });
-                    Assert.Equal(new[] { "30 bytes have been deleted." }, said);
+                        Ui.WaitFor(() => tree.Nodes.Count == 0 && said != null);
+                    }, box => { said = Ui.Get<string>(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
+                    Assert.Equal("30 bytes have been deleted.", said);
                 }
                 Assert.Equal(new[] { kept, definitions }.OrderBy(p => p),
                     Directory.GetFiles(root, "*", SearchOption.AllDirectories).Where(p => !p.EndsWith(".config")).OrderBy(p => p));

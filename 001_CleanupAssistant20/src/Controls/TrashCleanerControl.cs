@@ -287,13 +287,14 @@ namespace CleanupAssistant20.Controls
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread. EndInvoke rethrows any exception raised by Delete.
+        /// Runs on a thread-pool thread. EndInvoke rethrows any exception raised by Delete. The
+        /// message is shown on the UI thread, through the control's BeginInvoke.
         /// </summary>
-        private static void CallbackMethodDelete(IAsyncResult result)
+        private void CallbackMethodDelete(IAsyncResult result)
         {
             TrashCleanerControl.CleanerDeleteDelegate CleanerDeleteDelegate = (TrashCleanerControl.CleanerDeleteDelegate)result.AsyncState;
             double deleted = CleanerDeleteDelegate.EndInvoke(result);
-            MessageBox.Show(Functions.DoubleToFileSizeString(deleted) + " have been deleted.");
+            this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(Functions.DoubleToFileSizeString(deleted) + " have been deleted.")));
         }
 
         private void CancelDeleteButton_Click(object sender, EventArgs e)
