@@ -8,10 +8,10 @@ namespace RecylcerInteraction
     public class RegistryObject
     {
         /// <summary>
-        /// Pack = 1 keeps i64Size right after the 4-byte cbSize, so the struct is 20 bytes rather
-        /// than 24 with default padding.
+        /// The default padding puts i64Size at offset 8, so the struct is 24 bytes, as the shell of
+        /// a 64-bit process expects.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         public struct SHQUERYRBINFO
 
         {
@@ -107,8 +107,12 @@ namespace RecylcerInteraction
                     Console.WriteLine("Querying recycle bin...");
                     RegistryObject RecyclebinQuery = new RegistryObject();
                     double ret = RecyclebinQuery.CalculateRecycleBinSize();
-                    // Option 1 needs the output path as the second argument; without it this index
-                    // throws.
+                    // Option 1 needs the output path as the second argument.
+                    if (arglist.Count < 2)
+                    {
+                        Console.WriteLine("Usage: RecyclerInteraction 1 <output file>");
+                        return;
+                    }
                     string path = arglist[1].ToString().Trim();
                     StreamWriter sw = new StreamWriter(path);
                     sw.WriteLine(ret);

@@ -275,6 +275,8 @@ namespace CleanupAssistantClasses.DuplicateFinder
                 {
                     list.AddRange(group.Duplicates.FindAll(d => d.Checked));
                 }
+                // A file that fails is passed over; the first failure is thrown once the others are done.
+                Exception failure = null;
                 for (int i = 0; i < list.Count && !this.Cancelled; i++)
                 {
                     this.Progress = i * 100 / list.Count;
@@ -283,8 +285,12 @@ namespace CleanupAssistantClasses.DuplicateFinder
                     {
                         action(list[i].FileName);
                     }
-                    catch (IOException) { }
-                    catch (UnauthorizedAccessException) { }
+                    catch (IOException e) { failure = failure ?? e; }
+                    catch (UnauthorizedAccessException e) { failure = failure ?? e; }
+                }
+                if (failure != null)
+                {
+                    throw failure;
                 }
             }
             finally

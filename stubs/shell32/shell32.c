@@ -2,7 +2,7 @@
  * makes. Built as libShell32.so, which Mono loads for [DllImport("Shell32.dll")].
  * It works over the freedesktop trash: $XDG_DATA_HOME/Trash, by default ~/.local/share/Trash,
  * with its files/ and info/ folders. The root path, window and flags are ignored, and only the
- * size is filled in (the item count is never read). */
+ * size is filled in (the item count is never read). A cbSize other than the struct's is refused. */
 #define _XOPEN_SOURCE 500
 #include <ftw.h>
 #include <stdint.h>
@@ -10,13 +10,12 @@
 #include <stdlib.h>
 #include <sys/stat.h>
 
-#pragma pack(push, 1)
+/* Laid out as in a 64-bit process: i64Size at offset 8, 24 bytes. */
 typedef struct {
     int32_t cbSize;
     uint64_t i64Size;
     uint64_t i64NumItems;
 } SHQUERYRBINFO;
-#pragma pack(pop)
 
 static uint64_t total_size;
 
@@ -50,6 +49,8 @@ int SHQueryRecycleBin(const void *root, SHQUERYRBINFO *info)
     char files[4096];
     (void)root;
 
+    if (info->cbSize != (int32_t)sizeof *info)
+        return (int)0x80070057; /* E_INVALIDARG, as the shell answers a wrong cbSize */
     trash_path(files, sizeof files, "files");
     total_size = 0;
     nftw(files, add_size, 16, FTW_PHYS);

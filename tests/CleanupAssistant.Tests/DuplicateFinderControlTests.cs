@@ -40,7 +40,11 @@ namespace CleanupAssistant.Tests
         DuplicateFinderControl Open(string handler)
         {
             Ui.Click(form, handler);
-            return (DuplicateFinderControl)Ui.Get<Control>(form, "ActionPanel").Controls[0];
+            DuplicateFinderControl control = (DuplicateFinderControl)Ui.Get<Control>(form, "ActionPanel").Controls[0];
+            // A worker's error is handed to the UI thread through the control's handle, which the
+            // program's shown control has.
+            Ui.Call(control, "CreateHandle");
+            return control;
         }
 
         /// <summary>
@@ -152,9 +156,24 @@ namespace CleanupAssistant.Tests
         }
 
         /// <summary>
-        /// Move asks for the folder with a FolderBrowserDialog, which a test can't answer, so this
-        /// runs what follows the answer: the move worker polled by the control's timer.
+        /// Clicks Move and picks the folder. Waits for the results to be cleared and, when one is
+        /// expected, for a message; returns the message shown, or null.
         /// </summary>
+        static string Move(DuplicateFinderControl control, string folder, bool message)
+        {
+            string said = null;
+            Ui.OnDialog("MessageBoxForm", () =>
+            {
+                Ui.OnDialog("DialogForm", () => Ui.Click(control, "MoveButton_Click"), form =>
+                {
+                    Ui.Get<FolderBrowserDialog>(form, "owner").SelectedPath = folder;
+                    form.DialogResult = DialogResult.OK;
+                });
+                Ui.WaitFor(() => Ui.Get<TreeView>(control, "treeViewResults").Nodes.Count == 0 && (said != null) == message);
+            }, box => { said = Ui.Get<string>(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
+            return said;
+        }
+
         [Fact]
         public void FindDuplicates_MoveTheCheckedCopiesToAFolder()
         {
@@ -170,12 +189,17 @@ namespace CleanupAssistant.Tests
             string moved = group.Nodes[0].Text;
             File.WriteAllText(Path.Combine(target, Path.GetFileName(moved)), "taken");
 
-            Ui.Get<Timer>(control, "timerProgressMove").Enabled = true;
-            control.dff.MoveDuplicates(target);
-            Ui.WaitFor(() => Ui.Get<TreeView>(control, "treeViewResults").Nodes.Count == 0);
+            Assert.Null(Move(control, target, false));
             Assert.Equal(2, Directory.GetFiles(folder).Length);
             Assert.True(File.Exists(Path.Combine(target, Path.GetFileNameWithoutExtension(moved) + " (1).txt")));
             Assert.Equal(0, Ui.Get<vTabControl>(control, "vTabControl1").SelectedIndex);
+
+            // A folder that is gone by the time the copies are moved: the user is told.
+            control.AddFolder(folder);
+            Scan(control);
+            string gone = Path.Combine(root, "gone");
+            Assert.Contains(gone, Move(control, gone, true));
+            Assert.Equal(2, Directory.GetFiles(folder).Length);
         }
     }
 }

@@ -90,12 +90,19 @@ namespace CleanupAssistant.Tests
 
                     top.Nodes[1].Nodes[1].Checked = false;
                     string said = null;
+                    Control remove = Ui.Get<Control>(control, "RemoveButton");
                     Ui.OnDialog("MessageBoxForm", () =>
                     {
                         Ui.Click(control, "RemoveButton_Click");
+                        // No second delete can start while this one runs.
+                        Assert.False(remove.Enabled);
                         Ui.WaitFor(() => tree.Nodes.Count == 0 && said != null);
                     }, box => { said = Ui.Get<string>(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
                     Assert.Equal("30 bytes have been deleted.", said);
+                    // The next scan's results can be removed again.
+                    Ui.Click(control, "WipeStartButton_Click");
+                    Ui.WaitFor(() => tree.Nodes.Count > 0);
+                    Assert.True(remove.Enabled);
                 }
                 Assert.Equal(new[] { kept, definitions }.OrderBy(p => p),
                     Directory.GetFiles(root, "*", SearchOption.AllDirectories).Where(p => !p.EndsWith(".config")).OrderBy(p => p));
@@ -110,9 +117,18 @@ namespace CleanupAssistant.Tests
             }
         }
 
+        static void Shred(FileShredderControl control)
+        {
+            Ui.OnDialog(nameof(CaptchaDialog), () => Ui.Click(control, "ShredStartButton_Click"), dialog =>
+            {
+                Ui.Get<TextBox>(dialog, "textBoxCode").Text = Ui.Get<string>(dialog, "code");
+                Ui.Click(dialog, "buttonOK_Click");
+            });
+        }
+
         /// <summary>
         /// Only checked items are shredded: files first, then the emptied folders. The progress
-        /// stays within the bar's range over both passes.
+        /// stays within the bar's range over both passes. What is left stays in the list.
         /// </summary>
         [Fact]
         public void ShredderShredsTheCheckedItemsOnceTheCodeIsTyped()
@@ -127,16 +143,32 @@ namespace CleanupAssistant.Tests
                 vProgressBar bar = Ui.Get<vProgressBar>(control, "vProgressBar1");
                 List<int> progress = new List<int>();
                 Ui.Get<System.ComponentModel.BackgroundWorker>(control, "backgroundWorker1").ProgressChanged += (s, e) => progress.Add(e.ProgressPercentage);
-                Ui.OnDialog(nameof(CaptchaDialog), () => Ui.Click(control, "ShredStartButton_Click"), dialog =>
-                {
-                    Ui.Get<TextBox>(dialog, "textBoxCode").Text = Ui.Get<string>(dialog, "code");
-                    Ui.Click(dialog, "buttonOK_Click");
-                });
-                Ui.WaitFor(() => list.Items.Count == 0);
+                Shred(control);
+                Ui.WaitFor(() => list.Items.Count == 1);
+                Assert.Equal(kept, list.Items[0].Text);
                 Assert.Equal(new[] { 1, 5, 6 }, progress);
                 Assert.Equal(6, bar.Maximum);
+
+                // A file that another program holds open is not shredded, nor is its folder; the
+                // user is told and both stay, under their own names, in the list.
+                string open = Write("e/open", 10);
+                Write("e/other", 10);
+                list.Items.Clear();
+                Ui.Call(control, "AddFolderRecursive", Path.Combine(root, "e"));
+                List<string> said;
+                using (new FileStream(open, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    said = Ui.Answer(() =>
+                    {
+                        Shred(control);
+                        Ui.WaitFor(() => list.Items.Count == 2);
+                    });
+                }
+                Assert.Contains(open, said.Single());
+                Assert.Equal(new[] { open, Path.Combine(root, "e") }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
-            Assert.Equal(new[] { kept }, Directory.GetFileSystemEntries(root));
+            Assert.Equal(new[] { Path.Combine(root, "e"), kept }, Directory.GetFileSystemEntries(root).OrderBy(p => p));
+            Assert.Equal(new[] { Path.Combine(root, "e", "open") }, Directory.GetFileSystemEntries(Path.Combine(root, "e")));
         }
 
         /// <summary>

@@ -121,6 +121,7 @@ namespace CleanupAssistant20.Controls
 				{
 					components.Dispose();
 				}
+				this.preview.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -749,10 +750,26 @@ namespace CleanupAssistant20.Controls
 			}
 		}
 
-        private static void CallbackMethod(IAsyncResult result)
+        /// <summary>
+        /// Runs on a thread-pool thread when the scan, delete or move worker ends. EndInvoke
+        /// rethrows what the worker threw, and that is shown on the UI thread.
+        /// </summary>
+        private void CallbackMethod(IAsyncResult result)
         {
-            // Retrieve the delegate.
-            DuplicateFinderDelegate d = (DuplicateFinderDelegate)result.AsyncState;
+            try
+            {
+                // Retrieve the delegate.
+                if (result.AsyncState is DuplicateFinderDelegate)
+                    ((DuplicateFinderDelegate)result.AsyncState).EndInvoke(result);
+                if (result.AsyncState is DuplicateDeleteDelegate)
+                    ((DuplicateDeleteDelegate)result.AsyncState).EndInvoke(result);
+                if (result.AsyncState is DuplicateMoveDelegate)
+                    ((DuplicateMoveDelegate)result.AsyncState).EndInvoke(result);
+            }
+            catch (Exception ex)
+            {
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(ex.Message)));
+            }
         }
 
 
@@ -860,7 +877,7 @@ namespace CleanupAssistant20.Controls
 				this.dff.IsBusy = true;
 				this.timerProgressDelete.Enabled = true;
 				DuplicateDeleteDelegate Dele = new DuplicateDeleteDelegate(this.dff.DeleteDuplicates);
-				Dele.BeginInvoke(null, Dele);
+				Dele.BeginInvoke(new AsyncCallback(CallbackMethod), Dele);
 			}
 		}
 
@@ -876,7 +893,7 @@ namespace CleanupAssistant20.Controls
 				this.timerProgressMove.Enabled = true;
 				DuplicateMoveDelegate Dele = new DuplicateMoveDelegate(this.dff.MoveDuplicates);
 				// The chosen folder is passed to the worker as its only argument.
-				Dele.BeginInvoke(Dlog.SelectedPath, null, Dele);
+				Dele.BeginInvoke(Dlog.SelectedPath, new AsyncCallback(CallbackMethod), Dele);
 			}
 		}
 

@@ -141,11 +141,15 @@ namespace CleanupAssistant20.Controls
                 this.ShredStartButton.Enabled = true;
                 Application.DoEvents();
             }
+            captchaDialog.Dispose();
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             int num = 0;
+            // An item that fails is passed over; the first failure is thrown once the others are
+            // done, and RunWorkerCompleted shows it.
+            Exception failure = null;
             List<string> stringList = (List<string>)e.Argument;
             SecureShredder secureShredder = new SecureShredder();
             int shredCycles = Properties.Settings.Default.ShredCycles;
@@ -160,8 +164,9 @@ namespace CleanupAssistant20.Controls
                     {
                         secureShredder.ShredFile(path, shredCycles);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        failure = failure ?? ex;
                     }
                     this.backgroundWorker1.ReportProgress(num);
                 }
@@ -175,7 +180,8 @@ namespace CleanupAssistant20.Controls
                 {
                     string str1 = path;
                     DirectoryInfo directoryInfo = new DirectoryInfo(str1);
-                    string str2 = directoryInfo.Parent.FullName;
+                    // A drive root has no parent. Its move below fails and is reported like any other.
+                    string str2 = (directoryInfo.Parent ?? directoryInfo).FullName;
                     if (!str2.EndsWith("\\"))
                         str2 += "\\";
                     string str3 = str2 + RandomPassword.Generate(20);
@@ -184,12 +190,18 @@ namespace CleanupAssistant20.Controls
                         Directory.Move(str1, str3);
                         Directory.Delete(str3);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        failure = failure ?? ex;
+                        // A folder that could not be deleted gets its own name back.
+                        if (Directory.Exists(str3))
+                            Directory.Move(str3, str1);
                     }
                     this.backgroundWorker1.ReportProgress(num);
                 }
             }
+            if (failure != null)
+                throw failure;
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e) => this.vProgressBar1.Value = e.ProgressPercentage;
@@ -205,7 +217,16 @@ namespace CleanupAssistant20.Controls
             this.ClearListButton.Enabled = true;
             this.ShredStartButton.Enabled = true;
             Application.DoEvents();
-            this.ShredItemsList.Items.Clear();
+            // Only the items that are gone leave the list. Those that failed, were left unchecked
+            // or were not reached after Cancel stay.
+            for (int i = this.ShredItemsList.Items.Count - 1; i >= 0; i--)
+            {
+                string path = this.ShredItemsList.Items[i].Text;
+                if (!File.Exists(path) && !Directory.Exists(path))
+                    this.ShredItemsList.Items.RemoveAt(i);
+            }
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
         }
 
         private void CancelButton_Click(object sender, EventArgs e) => this.backgroundWorker1.CancelAsync();

@@ -75,9 +75,21 @@ namespace CleanupAssistant20.Controls
 			asyncDelegate.BeginInvoke(ScanRecycleBin, CallbackMethodScan, asyncDelegate);
 		}
 
-		private static void CallbackMethodScan(IAsyncResult result)
+		/// <summary>
+		/// Runs on a thread-pool thread. EndInvoke rethrows any exception raised by Scan, which is
+		/// shown on the UI thread.
+		/// </summary>
+		private void CallbackMethodScan(IAsyncResult result)
 		{
 			TrashCleanerControl.CleanerScanDelegate CleanerScanDelegate = (TrashCleanerControl.CleanerScanDelegate)result.AsyncState;
+			try
+			{
+				CleanerScanDelegate.EndInvoke(result);
+			}
+			catch (Exception ex)
+			{
+				this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(ex.Message)));
+			}
 		}
 
 		/// <summary>
@@ -178,8 +190,8 @@ namespace CleanupAssistant20.Controls
             }
         }
 
-        //this method is need when the program runs on 64 Bit Windows
-        //calculating the trash size of the recycle bin fails in 64 bit environment
+        //this method asks the helper process for the size of the recycle bin
+        //when the cleaner found none
         private void GetRecycleSizeFromShell(ref TreeNode RootNode)
         {
             try
@@ -201,11 +213,14 @@ namespace CleanupAssistant20.Controls
                 startinfo.CreateNoWindow = true;
                 Process exe = Process.Start(startinfo);
                 exe.WaitForExit();
+                exe.Close();
                 //read result
                 double recsize = 0;
-                TextReader trd = new StreamReader(tempfile);
-                string t = trd.ReadLine();
-                trd.Close();
+                string t;
+                using (TextReader trd = new StreamReader(tempfile))
+                {
+                    t = trd.ReadLine();
+                }
                 recsize = Convert.ToDouble(t);
                 this.RecyclerSize64Bit = recsize;
 
@@ -277,7 +292,9 @@ namespace CleanupAssistant20.Controls
                         }
                     }
                 }
-                // Ticks run on the UI thread, so none can fire before this handler returns.
+                // Ticks run on the UI thread, so none can fire before this handler returns. The
+                // button stays off until the delete is over, so a second click can't start another.
+                this.RemoveButton.Enabled = false;
                 this.timerDeleteProgress.Enabled = true;
                 {
                     TrashCleanerControl.CleanerDeleteDelegate asyncDelegate = new TrashCleanerControl.CleanerDeleteDelegate(this.cleaner.Delete);
@@ -288,13 +305,20 @@ namespace CleanupAssistant20.Controls
 
         /// <summary>
         /// Runs on a thread-pool thread. EndInvoke rethrows any exception raised by Delete. The
-        /// message is shown on the UI thread, through the control's BeginInvoke.
+        /// message, or the exception's, is shown on the UI thread, through the control's BeginInvoke.
         /// </summary>
         private void CallbackMethodDelete(IAsyncResult result)
         {
             TrashCleanerControl.CleanerDeleteDelegate CleanerDeleteDelegate = (TrashCleanerControl.CleanerDeleteDelegate)result.AsyncState;
-            double deleted = CleanerDeleteDelegate.EndInvoke(result);
-            this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(Functions.DoubleToFileSizeString(deleted) + " have been deleted.")));
+            try
+            {
+                double deleted = CleanerDeleteDelegate.EndInvoke(result);
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(Functions.DoubleToFileSizeString(deleted) + " have been deleted.")));
+            }
+            catch (Exception ex)
+            {
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(ex.Message)));
+            }
         }
 
         private void CancelDeleteButton_Click(object sender, EventArgs e)
@@ -321,6 +345,7 @@ namespace CleanupAssistant20.Controls
                     this.TrashTree.Nodes.Clear();
                     this.vTabPage2.Enabled = false;
                     this.vTabControl1.SelectedIndex = 0;
+                    this.RemoveButton.Enabled = true;
                 }
             }
             else
