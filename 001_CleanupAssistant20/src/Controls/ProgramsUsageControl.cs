@@ -45,12 +45,16 @@ namespace CleanupAssistant20.Controls
             regKey = regKey.OpenSubKey(
             "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall");
             programs.FillFromTopRegKey(regKey, true);
+            if (regKey != null)
+                regKey.Close();
 
             try
             {
                 regKey = Registry.LocalMachine.OpenSubKey(
                 "SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall");
                 programs.FillFromTopRegKey(regKey, false);
+                if (regKey != null)
+                    regKey.Close();
             }
             catch (Exception)
             { 

@@ -435,6 +435,7 @@ namespace CleanupAssistant20.Controls
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
+                process.Close();
                 // sc returns once the control request is sent, which can be before the service
                 // reaches its new state. The pause gives WMI a chance to report the new state
                 // before it is re-read.
@@ -469,6 +470,7 @@ namespace CleanupAssistant20.Controls
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
+                process.Close();
                 Thread.Sleep(2000);
 
                 ShowSelectedService();
@@ -517,6 +519,7 @@ namespace CleanupAssistant20.Controls
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
+                process.Close();
                 // A config change needs no state transition, so the pause before re-reading is
                 // shorter than the 2000 ms used for start and stop.
                 Thread.Sleep(500);

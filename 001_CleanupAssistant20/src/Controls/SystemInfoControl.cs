@@ -30,10 +30,16 @@ namespace CleanupAssistant20.Controls
                     GettingInfoDialog Dialog = new GettingInfoDialog();
                     Dialog.Show();
                     listViewProperties.BeginUpdate();
-                    ListKey(Key,Titel);
-                    listViewProperties.EndUpdate();
-                    Dialog.Close();
-                    Dialog.Dispose();
+                    try
+                    {
+                        ListKey(Key,Titel);
+                    }
+                    finally
+                    {
+                        listViewProperties.EndUpdate();
+                        Dialog.Close();
+                        Dialog.Dispose();
+                    }
                 }
             }
             

@@ -46,10 +46,12 @@ namespace CleanupAssistant20.Forms
             try
             { 
                 XmlDocument XMLDoc = new XmlDocument();
-                XmlTextReader Reader = new XmlTextReader(FilePath);
-                // No external DTDs or entities are fetched while loading.
-                Reader.XmlResolver = null;
-                XMLDoc.Load(Reader);
+                using (XmlTextReader Reader = new XmlTextReader(FilePath))
+                {
+                    // No external DTDs or entities are fetched while loading.
+                    Reader.XmlResolver = null;
+                    XMLDoc.Load(Reader);
+                }
                 XmlNode Root = XMLDoc.DocumentElement;
                 XmlNodeList Nodes = Root.SelectNodes("descendant::group");
                 foreach (XmlNode Node in Nodes)

@@ -30,9 +30,10 @@ namespace CleanupAssistant20.Forms
                 Row.Cells.Add(new DataGridViewTextBoxCell());
                 Row.Cells.Add(new DataGridViewTextBoxCell());
                 Row.Cells[0].Value = ListItem.FolderPath;
-                // The size goes in as formatted text, so sorting by the Size header orders by
-                // string, not by byte count.
+                // The size goes in as formatted text. Its Tag keeps the byte count, by which
+                // FolderGrid_SortCompare sorts the Size column.
                 Row.Cells[1].Value = Functions.DoubleToFileSizeStringWin(ListItem.FolderSize);
+                Row.Cells[1].Tag = ListItem.FolderSize;
                 this.FolderGrid.Rows.Add(Row);
             }
 
@@ -46,6 +47,14 @@ namespace CleanupAssistant20.Forms
                 return;
             // Column 0 holds the folder path, and starting it opens the folder in the shell.
             Process.Start(FolderGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
+        }
+
+        private void FolderGrid_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        {
+            if (e.Column.Index != 1)
+                return;
+            e.SortResult = ((long)FolderGrid.Rows[e.RowIndex1].Cells[1].Tag).CompareTo((long)FolderGrid.Rows[e.RowIndex2].Cells[1].Tag);
+            e.Handled = true;
         }
 
         protected override void Dispose(bool disposing)
@@ -80,6 +89,7 @@ namespace CleanupAssistant20.Forms
             FolderGrid.Size = new System.Drawing.Size(796, 415);
             FolderGrid.TabIndex = 0;
             FolderGrid.CellDoubleClick += new DataGridViewCellEventHandler(FolderGrid_CellDoubleClick);
+            FolderGrid.SortCompare += new DataGridViewSortCompareEventHandler(FolderGrid_SortCompare);
             //
             // Folder
             //
