@@ -59,8 +59,9 @@ namespace CleanupAssistant.Tests
                 + "<item id='b' name='B' checked='true'><location folder='%XDG_CONFIG_HOME%/b' mask='*' subfolders='false'/></item></group></definitions>");
             Write("a/1", 10);
             Write("a/s/2", 20);
-            string kept = Write("b/3", 5);
+            Write("b/3", 5);
             Write("Trash/files/old", 50);
+            string binned = null;
             string cwd = Directory.GetCurrentDirectory();
             try
             {
@@ -88,23 +89,31 @@ namespace CleanupAssistant.Tests
                     Assert.Equal(new[] { "Recycle bin (50 bytes)", "Temp (35 bytes)" }, top.Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Assert.Equal(new[] { "A (30 bytes)", "B (5 bytes)" }, top.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
 
-                    top.Nodes[1].Nodes[1].Checked = false;
-                    string said = null;
                     Control remove = Ui.Get<Control>(control, "RemoveButton");
-                    Ui.OnDialog("MessageBoxForm", () =>
+                    Func<string> Remove = () =>
                     {
-                        Ui.Click(control, "RemoveButton_Click");
-                        // No second delete can start while this one runs.
-                        Assert.False(remove.Enabled);
-                        Ui.WaitFor(() => tree.Nodes.Count == 0 && said != null);
-                    }, box => { said = Ui.Get<string>(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
-                    Assert.Equal("30 bytes have been deleted.", said);
-                    // The next scan's results can be removed again.
+                        string said = null;
+                        Ui.OnDialog("MessageBoxForm", () =>
+                        {
+                            Ui.Click(control, "RemoveButton_Click");
+                            // No second delete can start while this one runs.
+                            Assert.False(remove.Enabled);
+                            Ui.WaitFor(() => tree.Nodes.Count == 0 && said != null);
+                        }, box => { said = Ui.Get<string>(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
+                        return said;
+                    };
+                    top.Nodes[1].Nodes[1].Checked = false;
+                    Assert.Equal("30 bytes have been deleted.", Remove());
+
+                    // The next scan's results can be removed again; an unchecked recycle bin is kept.
+                    binned = Write("Trash/files/new", 7);
                     Ui.Click(control, "WipeStartButton_Click");
                     Ui.WaitFor(() => tree.Nodes.Count > 0);
-                    Assert.True(remove.Enabled);
+                    Assert.Equal("Total Trash size: 12 bytes", tree.Nodes[0].Text);
+                    tree.Nodes[0].Nodes[0].Checked = false;
+                    Assert.Equal("5 bytes have been deleted.", Remove());
                 }
-                Assert.Equal(new[] { kept, definitions }.OrderBy(p => p),
+                Assert.Equal(new[] { binned, definitions }.OrderBy(p => p),
                     Directory.GetFiles(root, "*", SearchOption.AllDirectories).Where(p => !p.EndsWith(".config")).OrderBy(p => p));
             }
             finally
