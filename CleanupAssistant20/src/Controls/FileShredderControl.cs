@@ -13,7 +13,7 @@ namespace CleanupAssistant20.Controls
 {
     public class FileShredderControl : UserControl
     {
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private Label label1;
         private GroupBox groupBox1;
         private ListView ShredItemsList;
@@ -40,7 +40,7 @@ namespace CleanupAssistant20.Controls
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Multiselect = true;
-            int num = (int)openFileDialog1.ShowDialog();
+            openFileDialog1.ShowDialog();
             foreach (string fileName in openFileDialog1.FileNames)
             {
                 ListViewItem listViewItem = new ListViewItem();
@@ -70,10 +70,10 @@ namespace CleanupAssistant20.Controls
             }
             foreach (string directory in Directory.GetDirectories(Folder))
                 this.AddFolderRecursive(directory);
-            ListViewItem listViewItem1 = new ListViewItem();
-            listViewItem1.Text = Folder;
-            listViewItem1.Checked = true;
-            this.ShredItemsList.Items.Add(listViewItem1);
+            ListViewItem folderItem = new ListViewItem();
+            folderItem.Text = Folder;
+            folderItem.Checked = true;
+            this.ShredItemsList.Items.Add(folderItem);
         }
 
         private void ClearListButton_Click(object sender, EventArgs e)
@@ -118,7 +118,7 @@ namespace CleanupAssistant20.Controls
             Application.DoEvents();
             CaptchaDialog captchaDialog = new CaptchaDialog();
             captchaDialog.Message = "For your security, please copy the security code below.";
-            int num = (int)captchaDialog.ShowDialog();
+            captchaDialog.ShowDialog();
             if (captchaDialog.OK)
             {
                 List<string> stringList = new List<string>();
@@ -127,7 +127,7 @@ namespace CleanupAssistant20.Controls
                 this.vProgressBar1.Minimum = 0;
                 this.vProgressBar1.Maximum = stringList.Count * 2;
                 this.vProgressBar1.Value = 0;
-                this.backgroundWorker1.RunWorkerAsync((object)stringList);
+                this.backgroundWorker1.RunWorkerAsync(stringList);
             }
             else
             {
@@ -146,7 +146,7 @@ namespace CleanupAssistant20.Controls
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            int num = 0;
+            int progress = 0;
             // An item that fails is passed over; the first failure is thrown once the others are
             // done, and RunWorkerCompleted shows it.
             Exception failure = null;
@@ -155,7 +155,7 @@ namespace CleanupAssistant20.Controls
             int shredCycles = Properties.Settings.Default.ShredCycles;
             foreach (string path in stringList)
             {
-                ++num;
+                ++progress;
                 if (this.backgroundWorker1.CancellationPending)
                     break;
                 if (File.Exists(path))
@@ -168,36 +168,35 @@ namespace CleanupAssistant20.Controls
                     {
                         failure = failure ?? ex;
                     }
-                    this.backgroundWorker1.ReportProgress(num);
+                    this.backgroundWorker1.ReportProgress(progress);
                 }
             }
             foreach (string path in stringList)
             {
-                ++num;
+                ++progress;
                 if (this.backgroundWorker1.CancellationPending)
                     break;
                 if (Directory.Exists(path))
                 {
-                    string str1 = path;
-                    DirectoryInfo directoryInfo = new DirectoryInfo(str1);
+                    DirectoryInfo directoryInfo = new DirectoryInfo(path);
                     // A drive root has no parent. Its move below fails and is reported like any other.
-                    string str2 = (directoryInfo.Parent ?? directoryInfo).FullName;
-                    if (!str2.EndsWith("\\"))
-                        str2 += "\\";
-                    string str3 = str2 + RandomPassword.Generate(20);
+                    string parentPath = (directoryInfo.Parent ?? directoryInfo).FullName;
+                    if (!parentPath.EndsWith("\\"))
+                        parentPath += "\\";
+                    string randomPath = parentPath + RandomPassword.Generate(20);
                     try
                     {
-                        Directory.Move(str1, str3);
-                        Directory.Delete(str3);
+                        Directory.Move(path, randomPath);
+                        Directory.Delete(randomPath);
                     }
                     catch (Exception ex)
                     {
                         failure = failure ?? ex;
                         // A folder that could not be deleted gets its own name back.
-                        if (Directory.Exists(str3))
-                            Directory.Move(str3, str1);
+                        if (Directory.Exists(randomPath))
+                            Directory.Move(randomPath, path);
                     }
-                    this.backgroundWorker1.ReportProgress(num);
+                    this.backgroundWorker1.ReportProgress(progress);
                 }
             }
             if (failure != null)
@@ -272,7 +271,7 @@ namespace CleanupAssistant20.Controls
             this.label1.Size = new Size(106, 21);
             this.label1.TabIndex = 0;
             this.label1.Text = "File shredder";
-            this.groupBox1.Controls.Add((Control)this.ShredItemsList);
+            this.groupBox1.Controls.Add(this.ShredItemsList);
             this.groupBox1.Dock = DockStyle.Fill;
             this.groupBox1.Location = new Point(0, 0);
             this.groupBox1.Name = "groupBox1";
@@ -301,9 +300,9 @@ namespace CleanupAssistant20.Controls
             this.UpdateLabel.Name = "UpdateLabel";
             this.UpdateLabel.Size = new Size(643, 23);
             this.UpdateLabel.TabIndex = 3;
-            this.UpdatePanel.Controls.Add((Control)this.vProgressBar1);
-            this.UpdatePanel.Controls.Add((Control)this.CancelButton);
-            this.UpdatePanel.Controls.Add((Control)this.UpdateLabel);
+            this.UpdatePanel.Controls.Add(this.vProgressBar1);
+            this.UpdatePanel.Controls.Add(this.CancelButton);
+            this.UpdatePanel.Controls.Add(this.UpdateLabel);
             this.UpdatePanel.Dock = DockStyle.Fill;
             this.UpdatePanel.Location = new Point(3, 448);
             this.UpdatePanel.Name = "UpdatePanel";
@@ -312,10 +311,10 @@ namespace CleanupAssistant20.Controls
             this.UpdatePanel.Visible = false;
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
-            this.tableLayoutPanel1.Controls.Add((Control)this.panel1, 0, 0);
-            this.tableLayoutPanel1.Controls.Add((Control)this.UpdatePanel, 0, 3);
-            this.tableLayoutPanel1.Controls.Add((Control)this.panel2, 0, 2);
-            this.tableLayoutPanel1.Controls.Add((Control)this.panel3, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.UpdatePanel, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.panel2, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.panel3, 0, 1);
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
             this.tableLayoutPanel1.Location = new Point(0, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -326,16 +325,16 @@ namespace CleanupAssistant20.Controls
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 75f));
             this.tableLayoutPanel1.Size = new Size(655, 520);
             this.tableLayoutPanel1.TabIndex = 7;
-            this.panel1.Controls.Add((Control)this.label1);
+            this.panel1.Controls.Add(this.label1);
             this.panel1.Dock = DockStyle.Fill;
             this.panel1.Location = new Point(3, 3);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(649, 44);
             this.panel1.TabIndex = 0;
-            this.panel2.Controls.Add((Control)this.ShredStartButton);
-            this.panel2.Controls.Add((Control)this.ClearListButton);
-            this.panel2.Controls.Add((Control)this.AddFoldersButton);
-            this.panel2.Controls.Add((Control)this.AddFilesButton);
+            this.panel2.Controls.Add(this.ShredStartButton);
+            this.panel2.Controls.Add(this.ClearListButton);
+            this.panel2.Controls.Add(this.AddFoldersButton);
+            this.panel2.Controls.Add(this.AddFilesButton);
             this.panel2.Dock = DockStyle.Fill;
             this.panel2.Location = new Point(3, 403);
             this.panel2.Name = "panel2";
@@ -401,7 +400,7 @@ namespace CleanupAssistant20.Controls
             this.AddFilesButton.UseVisualStyleBackColor = false;
             this.AddFilesButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.BLACK;
             this.AddFilesButton.Click += new EventHandler(this.AddFilesButton_Click);
-            this.panel3.Controls.Add((Control)this.groupBox1);
+            this.panel3.Controls.Add(this.groupBox1);
             this.panel3.Dock = DockStyle.Fill;
             this.panel3.Location = new Point(3, 53);
             this.panel3.Name = "panel3";
@@ -444,7 +443,7 @@ namespace CleanupAssistant20.Controls
             this.AllowDrop = true;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add((Control)this.tableLayoutPanel1);
+            this.Controls.Add(this.tableLayoutPanel1);
             this.Name = nameof(FileShredderControl);
             this.Size = new Size(655, 520);
             this.groupBox1.ResumeLayout(false);
