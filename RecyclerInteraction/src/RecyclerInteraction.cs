@@ -55,10 +55,10 @@ namespace RecylcerInteraction
         /// </summary>
         public double CalculateRecycleBinSize()
         {
-            SHQUERYRBINFO RecycleBinInfo = new SHQUERYRBINFO(); ;
+            SHQUERYRBINFO RecycleBinInfo = new SHQUERYRBINFO();
             // The shell checks cbSize against the layout it expects, so it must be set before the
             // query.
-            RecycleBinInfo.cbSize = (int)Marshal.SizeOf(typeof(SHQUERYRBINFO)); ;
+            RecycleBinInfo.cbSize = Marshal.SizeOf(typeof(SHQUERYRBINFO));
             try
             {
                 // A failing call returns an error code instead of throwing and leaves i64Size at
@@ -68,20 +68,20 @@ namespace RecylcerInteraction
             catch (Exception)
             {
             }
-            return (double)RecycleBinInfo.i64Size;
+            return RecycleBinInfo.i64Size;
         }
 
         public double EmptyRecycleBinSize()
         {
             double RecycleBinSize = 0;
-            SHQUERYRBINFO RecycleBinInfo = new SHQUERYRBINFO(); ;
+            SHQUERYRBINFO RecycleBinInfo = new SHQUERYRBINFO();
 
-            RecycleBinInfo.cbSize = (int)Marshal.SizeOf(typeof(SHQUERYRBINFO)); ;
+            RecycleBinInfo.cbSize = Marshal.SizeOf(typeof(SHQUERYRBINFO));
 
             SHQueryRecycleBin(null, ref RecycleBinInfo);
             // The size is read before emptying, so the returned value is what the bin held, not
             // zero.
-            RecycleBinSize = (double)RecycleBinInfo.i64Size;
+            RecycleBinSize = RecycleBinInfo.i64Size;
             // Progress UI is not suppressed, so a dialog may still show while a large bin is
             // emptied.
             SHEmptyRecycleBin(
@@ -101,7 +101,7 @@ namespace RecylcerInteraction
 
             if (arglist.Count > 0)
             {
-                if (arglist[0].ToString().Trim() == "1")
+                if (arglist[0].Trim() == "1")
                 {
                     // This will query the size of the recycle bin.
                     Console.WriteLine("Querying recycle bin...");
@@ -113,7 +113,7 @@ namespace RecylcerInteraction
                         Console.WriteLine("Usage: RecyclerInteraction 1 <output file>");
                         return;
                     }
-                    string path = arglist[1].ToString().Trim();
+                    string path = arglist[1].Trim();
                     StreamWriter sw = new StreamWriter(path);
                     sw.WriteLine(ret);
                     sw.Flush();
@@ -121,7 +121,7 @@ namespace RecylcerInteraction
                     sw.Dispose();
                 }
 
-                if (arglist[0].ToString().Trim() == "2")
+                if (arglist[0].Trim() == "2")
                 {
                     // This will empty the recycler
                     RegistryObject RecyclerEmpty= new RegistryObject();

@@ -318,7 +318,7 @@ namespace CleanupAssistant20.Forms
                 // The video folder is built from the USERPROFILE variable plus "\Videos" rather
                 // than from a SpecialFolder value. Any exception leaves the name empty, and then
                 // no start folder is added.
-                folderName = System.Environment.GetEnvironmentVariable("userprofile") + "\\Videos"; ;
+                folderName = System.Environment.GetEnvironmentVariable("userprofile") + "\\Videos";
             }
             catch (Exception)
             {
