@@ -18,13 +18,13 @@ namespace CleanupAssistant.Tests
     /// Trash cleaner, shredder, drive, folder and software usage, driven through their handlers.
     /// Each test's temp folder also stands for %APPDATA% and the trash.
     /// </summary>
-    public class ToolTests7a : TempFolderTests
+    public class CleanerShredderAndUsageChartTests : TempFolderTests
     {
         /// <summary>
         /// Mono keeps the settings file's path from the first read of a setting, so one is read
         /// before XDG_DATA_HOME points at the temp folder.
         /// </summary>
-        public ToolTests7a()
+        public CleanerShredderAndUsageChartTests()
         {
             Assert.NotNull(Settings.Default.TCDelMode);
             SetEnv("XDG_CONFIG_HOME", root);

@@ -11,9 +11,9 @@ namespace CleanupAssistant.Tests
     /// <summary>
     /// Wipe USB drive and Wipe free space, with a temp folder standing in for the drive's root.
     /// </summary>
-    public class ToolTests9 : TempFolderTests
+    public class WiperTests : TempFolderTests
     {
-        public ToolTests9()
+        public WiperTests()
         {
             Directory.CreateDirectory(Path.Combine(root, "empty"));
             Write("top.txt", "top");

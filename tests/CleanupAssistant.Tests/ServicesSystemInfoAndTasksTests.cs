@@ -12,11 +12,11 @@ namespace CleanupAssistant.Tests
     /// Services, System info and Scheduled tasks over the WMI, sc and schtasks stand-ins. Each test
     /// works on its own copy of the sample data (CA_WMI_DATA) with stubs/bin first on PATH.
     /// </summary>
-    public class ToolTests12 : TempFolderTests
+    public class ServicesSystemInfoAndTasksTests : TempFolderTests
     {
         readonly Form form = new Form();
 
-        public ToolTests12()
+        public ServicesSystemInfoAndTasksTests()
         {
             string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wmi");
             foreach (string file in Directory.GetFiles(sample, "*", SearchOption.AllDirectories))

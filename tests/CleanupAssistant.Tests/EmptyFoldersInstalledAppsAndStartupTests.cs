@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests8 : TempFolderTests
+    public class EmptyFoldersInstalledAppsAndStartupTests : TempFolderTests
     {
         const string Run = @"Software\Microsoft\Windows\CurrentVersion\Run";
 

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests10 : TempFolderTests
+    public class RenameSearchAndMediaUsageTests : TempFolderTests
     {
         [Fact]
         public void RenameSkipsAndReportsANameThatExists()

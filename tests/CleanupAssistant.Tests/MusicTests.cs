@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CleanupAssistant.Tests
 {
-    public class ToolTests11 : TempFolderTests
+    public class MusicTests : TempFolderTests
     {
         static TagLib.Tag Tags(string path)
         {
