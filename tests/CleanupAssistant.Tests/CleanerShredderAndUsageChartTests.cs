@@ -82,7 +82,7 @@ namespace CleanupAssistant.Tests
                     // the program's shown control has.
                     control.CreateControl();
                     TreeView tree = Ui.Get<TreeView>(control, "TrashTree");
-                    Ui.Click(control, "WipeStartButton_Click");
+                    Ui.Click(control, "ScanStartButton_Click");
                     Ui.WaitFor(() => tree.Nodes.Count > 0);
                     TreeNode top = tree.Nodes[0];
                     Assert.Equal("Total Trash size: 85 bytes", top.Text);
@@ -107,7 +107,7 @@ namespace CleanupAssistant.Tests
 
                     // The next scan's results can be removed again; an unchecked recycle bin is kept.
                     binned = Write("Trash/files/new", 7);
-                    Ui.Click(control, "WipeStartButton_Click");
+                    Ui.Click(control, "ScanStartButton_Click");
                     Ui.WaitFor(() => tree.Nodes.Count > 0);
                     Assert.Equal("Total Trash size: 12 bytes", tree.Nodes[0].Text);
                     tree.Nodes[0].Nodes[0].Checked = false;

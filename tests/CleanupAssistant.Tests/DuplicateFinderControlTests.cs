@@ -54,7 +54,7 @@ namespace CleanupAssistant.Tests
         {
             return Ui.Answer(() =>
             {
-                Ui.Click(control, "ShredStartButton_Click");
+                Ui.Click(control, "ScanStartButton_Click");
                 Ui.WaitFor(() => Ui.Get<Control>(control, "vTabPage2").Enabled);
             }).Single();
         }

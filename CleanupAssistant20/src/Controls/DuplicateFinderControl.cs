@@ -59,7 +59,7 @@ namespace CleanupAssistant20.Controls
 		private VIBlend.WinForms.Controls.vTabPage vTabPage2;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
 		private System.Windows.Forms.Panel panel3;
-		private VIBlend.WinForms.Controls.vButton ShredStartButton;
+		private VIBlend.WinForms.Controls.vButton ScanStartButton;
 		private VIBlend.WinForms.Controls.vButton ClearListButton;
 		private VIBlend.WinForms.Controls.vButton AddFoldersButton;
 		private VIBlend.WinForms.Controls.vButton AddFilesButton;
@@ -142,7 +142,7 @@ namespace CleanupAssistant20.Controls
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.CompareModeButton = new VIBlend.WinForms.Controls.vButton();
 			this.FileTypesButton = new VIBlend.WinForms.Controls.vButton();
-			this.ShredStartButton = new VIBlend.WinForms.Controls.vButton();
+			this.ScanStartButton = new VIBlend.WinForms.Controls.vButton();
 			this.ClearListButton = new VIBlend.WinForms.Controls.vButton();
 			this.AddFoldersButton = new VIBlend.WinForms.Controls.vButton();
 			this.AddFilesButton = new VIBlend.WinForms.Controls.vButton();
@@ -281,7 +281,7 @@ namespace CleanupAssistant20.Controls
 			// 
 			this.panel3.Controls.Add(this.CompareModeButton);
 			this.panel3.Controls.Add(this.FileTypesButton);
-			this.panel3.Controls.Add(this.ShredStartButton);
+			this.panel3.Controls.Add(this.ScanStartButton);
 			this.panel3.Controls.Add(this.ClearListButton);
 			this.panel3.Controls.Add(this.AddFoldersButton);
 			this.panel3.Controls.Add(this.AddFilesButton);
@@ -319,19 +319,19 @@ namespace CleanupAssistant20.Controls
 			this.FileTypesButton.VIBlendTheme = ((VIBlend.Utilities.VIBLEND_THEME)(2));
 			this.FileTypesButton.Click += new System.EventHandler(this.FileTypesButton_Click);
 			// 
-			// ShredStartButton
+			// ScanStartButton
 			// 
-			this.ShredStartButton.AllowAnimations = true;
-			this.ShredStartButton.BackColor = System.Drawing.Color.Transparent;
-			this.ShredStartButton.Location = new System.Drawing.Point(509, 6);
-			this.ShredStartButton.Name = "ShredStartButton";
-			this.ShredStartButton.RoundedCornersMask = ((byte)(15));
-			this.ShredStartButton.Size = new System.Drawing.Size(123, 30);
-			this.ShredStartButton.TabIndex = 12;
-			this.ShredStartButton.Text = "Find duplicate files";
-			this.ShredStartButton.UseVisualStyleBackColor = false;
-			this.ShredStartButton.VIBlendTheme = ((VIBlend.Utilities.VIBLEND_THEME)(18));
-			this.ShredStartButton.Click += new System.EventHandler(this.ShredStartButton_Click);
+			this.ScanStartButton.AllowAnimations = true;
+			this.ScanStartButton.BackColor = System.Drawing.Color.Transparent;
+			this.ScanStartButton.Location = new System.Drawing.Point(509, 6);
+			this.ScanStartButton.Name = "ScanStartButton";
+			this.ScanStartButton.RoundedCornersMask = ((byte)(15));
+			this.ScanStartButton.Size = new System.Drawing.Size(123, 30);
+			this.ScanStartButton.TabIndex = 12;
+			this.ScanStartButton.Text = "Find duplicate files";
+			this.ScanStartButton.UseVisualStyleBackColor = false;
+			this.ScanStartButton.VIBlendTheme = ((VIBlend.Utilities.VIBLEND_THEME)(18));
+			this.ScanStartButton.Click += new System.EventHandler(this.ScanStartButton_Click);
 			// 
 			// ClearListButton
 			// 
@@ -702,7 +702,7 @@ namespace CleanupAssistant20.Controls
 
 		//Functions
 
-		private void ShredStartButton_Click(object sender, System.EventArgs e)
+		private void ScanStartButton_Click(object sender, System.EventArgs e)
 		{
 			if (this.ScanItemsList.Items.Count > 0)
 			{

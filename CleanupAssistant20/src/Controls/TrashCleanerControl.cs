@@ -37,7 +37,7 @@ namespace CleanupAssistant20.Controls
 		private vButton CancelButton;
 		private Label UpdateLabel;
 		private Panel panel3;
-		private vButton WipeStartButton;
+		private vButton ScanStartButton;
 		private vTabControl vTabControl1;
 		private vTabPage vTabPage1;
 		private vTabPage vTabPage2;
@@ -64,7 +64,7 @@ namespace CleanupAssistant20.Controls
 			}
 		}
 
-		private void WipeStartButton_Click(object sender, System.EventArgs e)
+		private void ScanStartButton_Click(object sender, System.EventArgs e)
 		{
 			this.timerProgress.Enabled = true;
 			this.UpdateLabel.Text = "Scanning trash ...";
@@ -377,7 +377,7 @@ namespace CleanupAssistant20.Controls
             this.vTabPage1 = new VIBlend.WinForms.Controls.vTabPage();
             this.SettingsButton = new VIBlend.WinForms.Controls.vButton();
             this.UpdateLabel = new System.Windows.Forms.Label();
-            this.WipeStartButton = new VIBlend.WinForms.Controls.vButton();
+            this.ScanStartButton = new VIBlend.WinForms.Controls.vButton();
             this.CancelButton = new VIBlend.WinForms.Controls.vButton();
             this.vProgressBar1 = new VIBlend.WinForms.Controls.vProgressBar();
             this.vTabPage2 = new VIBlend.WinForms.Controls.vTabPage();
@@ -480,7 +480,7 @@ namespace CleanupAssistant20.Controls
             this.vTabPage1.ContentBorderColor = System.Drawing.Color.Black;
             this.vTabPage1.Controls.Add(this.SettingsButton);
             this.vTabPage1.Controls.Add(this.UpdateLabel);
-            this.vTabPage1.Controls.Add(this.WipeStartButton);
+            this.vTabPage1.Controls.Add(this.ScanStartButton);
             this.vTabPage1.Controls.Add(this.CancelButton);
             this.vTabPage1.Controls.Add(this.vProgressBar1);
             this.vTabPage1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -531,23 +531,23 @@ namespace CleanupAssistant20.Controls
             this.UpdateLabel.Size = new System.Drawing.Size(643, 23);
             this.UpdateLabel.TabIndex = 3;
             // 
-            // WipeStartButton
+            // ScanStartButton
             // 
-            this.WipeStartButton.BackColor = System.Drawing.Color.Transparent;
-            this.WipeStartButton.BorderStyle = VIBlend.WinForms.Controls.ButtonBorderStyle.None;
-            this.WipeStartButton.HighlightTextColor = System.Drawing.Color.Black;
-            this.WipeStartButton.Location = new System.Drawing.Point(7, 101);
-            this.WipeStartButton.Name = "WipeStartButton";
-            this.WipeStartButton.PressedTextColor = System.Drawing.Color.Black;
-            this.WipeStartButton.RoundedCornersMask = ((byte)(15));
-            this.WipeStartButton.Size = new System.Drawing.Size(123, 30);
-            this.WipeStartButton.StyleKey = "Button";
-            this.WipeStartButton.TabIndex = 9;
-            this.WipeStartButton.Text = "Start scan now";
-            this.WipeStartButton.UseThemeTextColor = true;
-            this.WipeStartButton.UseVisualStyleBackColor = false;
-            this.WipeStartButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.VISTA;
-            this.WipeStartButton.Click += new System.EventHandler(this.WipeStartButton_Click);
+            this.ScanStartButton.BackColor = System.Drawing.Color.Transparent;
+            this.ScanStartButton.BorderStyle = VIBlend.WinForms.Controls.ButtonBorderStyle.None;
+            this.ScanStartButton.HighlightTextColor = System.Drawing.Color.Black;
+            this.ScanStartButton.Location = new System.Drawing.Point(7, 101);
+            this.ScanStartButton.Name = "ScanStartButton";
+            this.ScanStartButton.PressedTextColor = System.Drawing.Color.Black;
+            this.ScanStartButton.RoundedCornersMask = ((byte)(15));
+            this.ScanStartButton.Size = new System.Drawing.Size(123, 30);
+            this.ScanStartButton.StyleKey = "Button";
+            this.ScanStartButton.TabIndex = 9;
+            this.ScanStartButton.Text = "Start scan now";
+            this.ScanStartButton.UseThemeTextColor = true;
+            this.ScanStartButton.UseVisualStyleBackColor = false;
+            this.ScanStartButton.VIBlendTheme = VIBlend.Utilities.VIBLEND_THEME.VISTA;
+            this.ScanStartButton.Click += new System.EventHandler(this.ScanStartButton_Click);
             // 
             // CancelButton
             // 
