@@ -230,12 +230,12 @@ namespace CleanupAssistant20.Controls
             try
             {
                 // Eerst door directories gaan.
-                string[] dirs = Directory.GetFiles(INDir, "*.*", SearchOption.AllDirectories);
+                string[] files = Directory.GetFiles(INDir, "*.*", SearchOption.AllDirectories);
 
                 FileInfo fi;
-                foreach (string dir in dirs)
+                foreach (string file in files)
                 {
-                    fi = new FileInfo(dir);
+                    fi = new FileInfo(file);
                     size += fi.Length;
 
 
@@ -255,12 +255,12 @@ namespace CleanupAssistant20.Controls
             try
             {
                 // Eerst door directories gaan.
-                string[] dirs = Directory.GetFiles(INDir);
+                string[] files = Directory.GetFiles(INDir);
 
                 FileInfo fi;
-                foreach (string dir in dirs)
+                foreach (string file in files)
                 {
-                    fi = new FileInfo(dir);
+                    fi = new FileInfo(file);
                     size += fi.Length;
 
 
